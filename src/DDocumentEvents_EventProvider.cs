@@ -1,0 +1,503 @@
+namespace RendaVan
+{
+
+
+internal sealed partial class DDocumentEvents_EventProvider: DDocumentEvents_Event , System.IDisposable
+{
+	
+	private System.Runtime.InteropServices.UCOMIConnectionPointContainer m_ConnectionPointContainer;
+	/// <summary>
+	/// Holds one sink per added handler, in the order they were added. It is set to null together
+	/// with m_ConnectionPoint when the last handler is removed, and Init creates it again.
+	/// </summary>
+	private System.Collections.ArrayList m_aEventSinkHelpers;
+	private System.Runtime.InteropServices.UCOMIConnectionPoint m_ConnectionPoint;
+
+	/// <summary>
+	/// Runs from the first add, and again from the next add after the connection point was
+	/// released. If FindConnectionPoint throws, nothing is assigned and the following add retries.
+	/// </summary>
+	private void Init()
+	{
+		System.Runtime.InteropServices.UCOMIConnectionPoint tempConnectionPoint = null;
+		System.Guid tmpGUID = new System.Guid(new byte[] {(byte) 0x95, (byte) 0xC8, (byte) 0x18, (byte) 0x39, (byte) 0x36, (byte) 0xDE, (byte) 0x81, (byte) 0x4F, (byte) 0x86, (byte) 0x36, (byte) 0x38, (byte) 0xEE, (byte) 0xE6, (byte) 0x3E, (byte) 0x88, (byte) 0x64});
+		m_ConnectionPointContainer.FindConnectionPoint(ref tmpGUID, out tempConnectionPoint);
+		m_ConnectionPoint = (System.Runtime.InteropServices.UCOMIConnectionPoint) tempConnectionPoint;
+		m_aEventSinkHelpers = new System.Collections.ArrayList();
+	}
+
+	public  void add_WorkflowError(DDocumentEvents_WorkflowErrorEventHandler A_1)
+	{
+			// Locking this instance serializes every add and remove on one provider. Any outside
+			// code that locks the same object also waits on them.
+			System.Threading.Monitor.Enter(this);
+			try
+			{
+				if (m_ConnectionPoint == null)
+				{
+					Init();
+				}
+				
+				DDocumentEvents_SinkHelper tempSink = new DDocumentEvents_SinkHelper();
+				int cookie = 0;
+				// Advise runs before the sink is stored. If it throws, the list is unchanged and
+				// no cookie is kept.
+				m_ConnectionPoint.Advise(tempSink, out cookie);
+				// Unadvise only accepts this cookie, so it must stay on the sink that was advised.
+				tempSink.m_dwCookie = cookie;
+				tempSink.m_WorkflowErrorDelegate = A_1;
+				m_aEventSinkHelpers.Add(tempSink);
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
+	}
+	
+	public  void remove_WorkflowError(DDocumentEvents_WorkflowErrorEventHandler A_1)
+	{
+			System.Threading.Monitor.Enter(this);
+			try
+			{
+				// count is taken before anything is removed. It is compared below to tell whether
+				// the list held only the matching sink.
+				int count = m_aEventSinkHelpers.Count;
+				int i = 0;
+				if (0 < count)
+				{
+					do 
+					{
+						DDocumentEvents_SinkHelper tempSink = (DDocumentEvents_SinkHelper) m_aEventSinkHelpers[i];
+						if (tempSink.m_WorkflowErrorDelegate != null)
+						{
+							// Matching uses delegate equality, not reference identity. Each sink
+							// carries the delegate for one event only, and its other delegate
+							// fields stay null.
+							if (tempSink.m_WorkflowErrorDelegate.Equals(A_1))
+							{
+								// The loop breaks right after RemoveAt because the indices past i
+								// have shifted.
+								m_aEventSinkHelpers.RemoveAt(i);
+								m_ConnectionPoint.Unadvise(tempSink.m_dwCookie);
+								// Example: with 1 sink, count is 1, so the list is now empty. The
+								// connection point is released and both fields are cleared, so a
+								// later add starts over through Init.
+								if (count <= 1)
+								{
+									System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+									m_ConnectionPoint = null;
+									m_aEventSinkHelpers = null;
+								}
+								break;
+							}
+						}
+						i++;
+					}
+					while (i < count);
+				}
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
+	}
+	
+	/// <summary>
+	/// After- and BeforePageChange handlers get separate sinks and cookies. Removing one never
+	/// unadvises the other.
+	/// </summary>
+	public  void add_AfterPageChange(DDocumentEvents_AfterPageChangeEventHandler A_1)
+	{
+			System.Threading.Monitor.Enter(this);
+			try
+			{
+				if (m_ConnectionPoint == null)
+				{
+					Init();
+				}
+				
+				DDocumentEvents_SinkHelper tempSink = new DDocumentEvents_SinkHelper();
+				int cookie = 0;
+				m_ConnectionPoint.Advise(tempSink, out cookie);
+				tempSink.m_dwCookie = cookie;
+				tempSink.m_AfterPageChangeDelegate = A_1;
+				m_aEventSinkHelpers.Add(tempSink);
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
+	}
+	
+	public  void remove_AfterPageChange(DDocumentEvents_AfterPageChangeEventHandler A_1)
+	{
+			System.Threading.Monitor.Enter(this);
+			try
+			{
+				int count = m_aEventSinkHelpers.Count;
+				int i = 0;
+				if (0 < count)
+				{
+					do 
+					{
+						DDocumentEvents_SinkHelper tempSink = (DDocumentEvents_SinkHelper) m_aEventSinkHelpers[i];
+						if (tempSink.m_AfterPageChangeDelegate != null)
+						{
+							if (tempSink.m_AfterPageChangeDelegate.Equals(A_1))
+							{
+								m_aEventSinkHelpers.RemoveAt(i);
+								m_ConnectionPoint.Unadvise(tempSink.m_dwCookie);
+								if (count <= 1)
+								{
+									System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+									m_ConnectionPoint = null;
+									m_aEventSinkHelpers = null;
+								}
+								break;
+							}
+						}
+						i++;
+					}
+					while (i < count);
+				}
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
+	}
+	
+	public  void add_BeforePageChange(DDocumentEvents_BeforePageChangeEventHandler A_1)
+	{
+			System.Threading.Monitor.Enter(this);
+			try
+			{
+				if (m_ConnectionPoint == null)
+				{
+					Init();
+				}
+				
+				DDocumentEvents_SinkHelper tempSink = new DDocumentEvents_SinkHelper();
+				int cookie = 0;
+				m_ConnectionPoint.Advise(tempSink, out cookie);
+				tempSink.m_dwCookie = cookie;
+				tempSink.m_BeforePageChangeDelegate = A_1;
+				m_aEventSinkHelpers.Add(tempSink);
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
+	}
+	
+	/// <summary>
+	/// A BeforePageChange handler is only found here, because the loop checks only
+	/// m_BeforePageChangeDelegate.
+	/// </summary>
+	public  void remove_BeforePageChange(DDocumentEvents_BeforePageChangeEventHandler A_1)
+	{
+			System.Threading.Monitor.Enter(this);
+			try
+			{
+				int count = m_aEventSinkHelpers.Count;
+				int i = 0;
+				if (0 < count)
+				{
+					do 
+					{
+						DDocumentEvents_SinkHelper tempSink = (DDocumentEvents_SinkHelper) m_aEventSinkHelpers[i];
+						if (tempSink.m_BeforePageChangeDelegate != null)
+						{
+							if (tempSink.m_BeforePageChangeDelegate.Equals(A_1))
+							{
+								m_aEventSinkHelpers.RemoveAt(i);
+								m_ConnectionPoint.Unadvise(tempSink.m_dwCookie);
+								if (count <= 1)
+								{
+									System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+									m_ConnectionPoint = null;
+									m_aEventSinkHelpers = null;
+								}
+								break;
+							}
+						}
+						i++;
+					}
+					while (i < count);
+				}
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
+	}
+	
+	public  void add_Check(DDocumentEvents_CheckEventHandler A_1)
+	{
+			System.Threading.Monitor.Enter(this);
+			try
+			{
+				if (m_ConnectionPoint == null)
+				{
+					Init();
+				}
+				
+				DDocumentEvents_SinkHelper tempSink = new DDocumentEvents_SinkHelper();
+				int cookie = 0;
+				m_ConnectionPoint.Advise(tempSink, out cookie);
+				tempSink.m_dwCookie = cookie;
+				tempSink.m_CheckDelegate = A_1;
+				m_aEventSinkHelpers.Add(tempSink);
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
+	}
+	
+	/// <summary>
+	/// Removing a Check handler releases the connection point only if no handler of any event on
+	/// this provider is left.
+	/// </summary>
+	public  void remove_Check(DDocumentEvents_CheckEventHandler A_1)
+	{
+			System.Threading.Monitor.Enter(this);
+			try
+			{
+				int count = m_aEventSinkHelpers.Count;
+				int i = 0;
+				if (0 < count)
+				{
+					do 
+					{
+						DDocumentEvents_SinkHelper tempSink = (DDocumentEvents_SinkHelper) m_aEventSinkHelpers[i];
+						if (tempSink.m_CheckDelegate != null)
+						{
+							if (tempSink.m_CheckDelegate.Equals(A_1))
+							{
+								m_aEventSinkHelpers.RemoveAt(i);
+								m_ConnectionPoint.Unadvise(tempSink.m_dwCookie);
+								if (count <= 1)
+								{
+									System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+									m_ConnectionPoint = null;
+									m_aEventSinkHelpers = null;
+								}
+								break;
+							}
+						}
+						i++;
+					}
+					while (i < count);
+				}
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
+	}
+	
+	public  void add_CanContinue(DDocumentEvents_CanContinueEventHandler A_1)
+	{
+			System.Threading.Monitor.Enter(this);
+			try
+			{
+				if (m_ConnectionPoint == null)
+				{
+					Init();
+				}
+				
+				DDocumentEvents_SinkHelper tempSink = new DDocumentEvents_SinkHelper();
+				int cookie = 0;
+				m_ConnectionPoint.Advise(tempSink, out cookie);
+				tempSink.m_dwCookie = cookie;
+				tempSink.m_CanContinueDelegate = A_1;
+				m_aEventSinkHelpers.Add(tempSink);
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
+	}
+	
+	public  void remove_CanContinue(DDocumentEvents_CanContinueEventHandler A_1)
+	{
+			System.Threading.Monitor.Enter(this);
+			try
+			{
+				int count = m_aEventSinkHelpers.Count;
+				int i = 0;
+				if (0 < count)
+				{
+					do 
+					{
+						DDocumentEvents_SinkHelper tempSink = (DDocumentEvents_SinkHelper) m_aEventSinkHelpers[i];
+						if (tempSink.m_CanContinueDelegate != null)
+						{
+							if (tempSink.m_CanContinueDelegate.Equals(A_1))
+							{
+								m_aEventSinkHelpers.RemoveAt(i);
+								m_ConnectionPoint.Unadvise(tempSink.m_dwCookie);
+								if (count <= 1)
+								{
+									System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+									m_ConnectionPoint = null;
+									m_aEventSinkHelpers = null;
+								}
+								break;
+							}
+						}
+						i++;
+					}
+					while (i < count);
+				}
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
+	}
+	
+	/// <summary>
+	/// ProgressEx and Progress keep their handlers in separate delegate fields. A handler added
+	/// through one must be removed through the same one.
+	/// </summary>
+	public  void add_ProgressEx(DDocumentEvents_ProgressExEventHandler A_1)
+	{
+			System.Threading.Monitor.Enter(this);
+			try
+			{
+				if (m_ConnectionPoint == null)
+				{
+					Init();
+				}
+				
+				DDocumentEvents_SinkHelper tempSink = new DDocumentEvents_SinkHelper();
+				int cookie = 0;
+				m_ConnectionPoint.Advise(tempSink, out cookie);
+				tempSink.m_dwCookie = cookie;
+				tempSink.m_ProgressExDelegate = A_1;
+				m_aEventSinkHelpers.Add(tempSink);
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
+	}
+	
+	public  void remove_ProgressEx(DDocumentEvents_ProgressExEventHandler A_1)
+	{
+			System.Threading.Monitor.Enter(this);
+			try
+			{
+				int count = m_aEventSinkHelpers.Count;
+				int i = 0;
+				if (0 < count)
+				{
+					do 
+					{
+						DDocumentEvents_SinkHelper tempSink = (DDocumentEvents_SinkHelper) m_aEventSinkHelpers[i];
+						if (tempSink.m_ProgressExDelegate != null)
+						{
+							if (tempSink.m_ProgressExDelegate.Equals(A_1))
+							{
+								m_aEventSinkHelpers.RemoveAt(i);
+								m_ConnectionPoint.Unadvise(tempSink.m_dwCookie);
+								if (count <= 1)
+								{
+									System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+									m_ConnectionPoint = null;
+									m_aEventSinkHelpers = null;
+								}
+								break;
+							}
+						}
+						i++;
+					}
+					while (i < count);
+				}
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
+	}
+	
+	public  void add_Progress(DDocumentEvents_ProgressEventHandler A_1)
+	{
+			System.Threading.Monitor.Enter(this);
+			try
+			{
+				if (m_ConnectionPoint == null)
+				{
+					Init();
+				}
+				
+				DDocumentEvents_SinkHelper tempSink = new DDocumentEvents_SinkHelper();
+				int cookie = 0;
+				m_ConnectionPoint.Advise(tempSink, out cookie);
+				tempSink.m_dwCookie = cookie;
+				tempSink.m_ProgressDelegate = A_1;
+				m_aEventSinkHelpers.Add(tempSink);
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
+	}
+	
+	public  void remove_Progress(DDocumentEvents_ProgressEventHandler A_1)
+	{
+			System.Threading.Monitor.Enter(this);
+			try
+			{
+				int count = m_aEventSinkHelpers.Count;
+				int i = 0;
+				if (0 < count)
+				{
+					do 
+					{
+						DDocumentEvents_SinkHelper tempSink = (DDocumentEvents_SinkHelper) m_aEventSinkHelpers[i];
+						if (tempSink.m_ProgressDelegate != null)
+						{
+							if (tempSink.m_ProgressDelegate.Equals(A_1))
+							{
+								m_aEventSinkHelpers.RemoveAt(i);
+								m_ConnectionPoint.Unadvise(tempSink.m_dwCookie);
+								if (count <= 1)
+								{
+									System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+									m_ConnectionPoint = null;
+									m_aEventSinkHelpers = null;
+								}
+								break;
+							}
+						}
+						i++;
+					}
+					while (i < count);
+				}
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
+	}
+
+	/// <summary>
+	/// The cast here makes an object without UCOMIConnectionPointContainer fail at construction
+	/// with InvalidCastException. The connection point itself is not looked up until the first add.
+	/// </summary>
+	public DDocumentEvents_EventProvider(object A_1)
+	{
+		m_ConnectionPointContainer = (System.Runtime.InteropServices.UCOMIConnectionPointContainer) A_1;
+	}
+	
+	public void Dispose()
+	{
+		Finalize();
+		System.GC.SuppressFinalize(this);
+	}
+
+}
+}
