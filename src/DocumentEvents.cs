@@ -17,7 +17,6 @@ namespace RendaVan
     /// <param name="StepID">Identifier of the current workflow step.</param>
     /// <param name="StepProgress">Progress of the current workflow step.</param>
     /// <param name="Continue">Value indicating whether processing is to continue.</param>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((short)16)]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void DDocumentEvents_ProgressExEventHandler([System.Runtime.InteropServices.In][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] RendaVan.Document Document, [System.Runtime.InteropServices.In] int EventID, [System.Runtime.InteropServices.In] int StepCount, [System.Runtime.InteropServices.In] int 
                                                                 StepIndex, [System.Runtime.InteropServices.In][System.Runtime.InteropServices.ComAliasNameAttribute("RendaVan.WFSTEP_TYPE")] RendaVan.WFSTEP_TYPE StepType, [System.Runtime.InteropServices.In][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string StepID, [System.Runtime.InteropServices.In] int 
@@ -32,7 +31,6 @@ namespace RendaVan
     /// <param name="Step">Name of the workflow step that triggered the error.</param>
     /// <param name="Object">Object the error refers to.</param>
     /// <param name="Description">Description of the error.</param>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((short)16)]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void DDocumentEvents_WorkflowErrorEventHandler([System.Runtime.InteropServices.In][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] RendaVan.Document Document, [System.Runtime.InteropServices.In]int EventID, [System.Runtime.InteropServices.In][System.Runtime.InteropServices.ComAliasNameAttribute("RendaVan.WFSEVERITY")] RendaVan.WFSEVERITY Severity, [System.Runtime.InteropServices.In][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Step, [System.Runtime.InteropServices.In][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Object, [System.Runtime.InteropServices.In][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Description);
 
@@ -69,7 +67,6 @@ namespace RendaVan
     /// signature without the other breaks the binding. HandleCaller is the window handle of the
     /// calling component, and HELPTYPE says how HelpItem is to be read.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((short)16)]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void DEngineEvents_HelpEventHandler(RendaVan.HELPCALLER HELPCALLER, [System.Runtime.InteropServices.ComAliasNameAttribute("RendaVan.LONG_PTR")] int HandleCaller, RendaVan.HELPTYPE HELPTYPE, int HelpItem);
 
@@ -79,7 +76,6 @@ namespace RendaVan
     /// <param name="Path">The path of the module.</param>
     /// <param name="Module">The name of the module.</param>
     /// <param name="Status">The new state of the module.</param>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((short)16)]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void DEngineEvents_ModuleStateChangeEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Path, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Module, [System.Runtime.InteropServices.ComAliasNameAttribute("RendaVan.MODULESTATUS")] RendaVan.MODULESTATUS Status);
     /// <summary>
@@ -140,7 +136,7 @@ namespace RendaVan
         /// <param name="EventID">Distinct number indicating the source of the event.</param>
         /// <param name="Continue">Value indicating whether the scan procedure is to continue.</param>
         [System.Runtime.InteropServices.DispId(3)]
-        void ScanContinue([System.Runtime.InteropServices.In][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] RendaVan.Scanner Scanner, [System.Runtime.InteropServices.In] int EventID, out bool Continue);
+        void ScanContinue([System.Runtime.InteropServices.In][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] RendaVan.Scanner Scanner, [System.Runtime.InteropServices.In] int EventID, ref bool Continue);
 
         /// <summary>
         /// This event is triggered when the scan driver scans a new portion of the currently scanned
@@ -151,7 +147,7 @@ namespace RendaVan
         /// <param name="Percent">Value indicating the scanned percentage of the page.</param>
         /// <param name="Continue">Value indicating whether the scan procedure is to continue.</param>
         [System.Runtime.InteropServices.DispId(4)]
-        void ScanProgress([System.Runtime.InteropServices.In][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] RendaVan.Scanner Scanner, [System.Runtime.InteropServices.In] int EventID, [System.Runtime.InteropServices.In] int Percent, out bool Continue);
+        void ScanProgress([System.Runtime.InteropServices.In][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] RendaVan.Scanner Scanner, [System.Runtime.InteropServices.In] int EventID, [System.Runtime.InteropServices.In] int Percent, ref bool Continue);
     }
 
     /// <summary>
@@ -160,7 +156,6 @@ namespace RendaVan
     /// every handler to assign it on every path before returning. The value assigned is what the
     /// scanner receives as its answer.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((short)16)]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void DScannerEvents_ScanContinueEventHandler([System.Runtime.InteropServices.In][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] RendaVan.Scanner Scanner, [System.Runtime.InteropServices.In]int EventID, out bool Continue);
 
@@ -170,7 +165,6 @@ namespace RendaVan
     /// handler should check it before using any scanned page. EventID identifies which request the
     /// notification belongs to.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((short)16)]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void DScannerEvents_ScanFinishedEventHandler([System.Runtime.InteropServices.In][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] RendaVan.Scanner Scanner, [System.Runtime.InteropServices.In]int EventID, [System.Runtime.InteropServices.In]int ErrorCode);
 
@@ -179,7 +173,6 @@ namespace RendaVan
     /// mirrors DScannerEvents.ScanInitFinished (DispId 1). Until this arrives with an ErrorCode
     /// indicating success, the Scanner passed here should not be treated as ready for ScanImage.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((short)16)]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void DScannerEvents_ScanInitFinishedEventHandler([System.Runtime.InteropServices.In][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] RendaVan.Scanner Scanner, [System.Runtime.InteropServices.In]int EventID, [System.Runtime.InteropServices.In]int ErrorCode);
 
@@ -189,7 +182,6 @@ namespace RendaVan
     /// whole batch, so it restarts for each page. Continue is an out parameter and must be assigned
     /// by every handler, because its value decides whether the scan procedure goes on.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((short)16)]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void DScannerEvents_ScanProgressEventHandler([System.Runtime.InteropServices.In][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] RendaVan.Scanner Scanner, [System.Runtime.InteropServices.In]int EventID, [System.Runtime.InteropServices.In]int Percent, out bool Continue);
 
@@ -520,5 +512,34 @@ namespace RendaVan
         /// <param name="Converter">[in] [Optional] Converter to be used.</param>
         [System.Runtime.InteropServices.DispId(89)]
         public virtual extern void ProcessPages([System.Runtime.InteropServices.In][System.Runtime.InteropServices.Optional][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object Images, [System.Runtime.InteropServices.In][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string OutputFileName = "", [System.Runtime.InteropServices.In][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] RendaVan.Converter Converter = null);
+
+        public virtual extern void add_Progress(DDocumentEvents_ProgressEventHandler A_1);
+        public virtual extern void remove_Progress(DDocumentEvents_ProgressEventHandler A_1);
+        public virtual extern void add_ProgressEx(DDocumentEvents_ProgressExEventHandler A_1);
+        public virtual extern void remove_ProgressEx(DDocumentEvents_ProgressExEventHandler A_1);
+        public virtual extern void add_CanContinue(DDocumentEvents_CanContinueEventHandler A_1);
+        public virtual extern void remove_CanContinue(DDocumentEvents_CanContinueEventHandler A_1);
+        public virtual extern void add_Check(DDocumentEvents_CheckEventHandler A_1);
+        public virtual extern void remove_Check(DDocumentEvents_CheckEventHandler A_1);
+        public virtual extern void add_BeforePageChange(DDocumentEvents_BeforePageChangeEventHandler A_1);
+        public virtual extern void remove_BeforePageChange(DDocumentEvents_BeforePageChangeEventHandler A_1);
+        public virtual extern void add_AfterPageChange(DDocumentEvents_AfterPageChangeEventHandler A_1);
+        public virtual extern void remove_AfterPageChange(DDocumentEvents_AfterPageChangeEventHandler A_1);
+        public virtual extern void add_WorkflowError(DDocumentEvents_WorkflowErrorEventHandler A_1);
+        public virtual extern void remove_WorkflowError(DDocumentEvents_WorkflowErrorEventHandler A_1);
+        public virtual extern void add_Progress(IDocumentEvents_ProgressEventHandler A_1);
+        public virtual extern void remove_Progress(IDocumentEvents_ProgressEventHandler A_1);
+        public virtual extern void add_ProgressEx(IDocumentEvents_ProgressExEventHandler A_1);
+        public virtual extern void remove_ProgressEx(IDocumentEvents_ProgressExEventHandler A_1);
+        public virtual extern void add_CanContinue(IDocumentEvents_CanContinueEventHandler A_1);
+        public virtual extern void remove_CanContinue(IDocumentEvents_CanContinueEventHandler A_1);
+        public virtual extern void add_Check(IDocumentEvents_CheckEventHandler A_1);
+        public virtual extern void remove_Check(IDocumentEvents_CheckEventHandler A_1);
+        public virtual extern void add_BeforePageChange(IDocumentEvents_BeforePageChangeEventHandler A_1);
+        public virtual extern void remove_BeforePageChange(IDocumentEvents_BeforePageChangeEventHandler A_1);
+        public virtual extern void add_AfterPageChange(IDocumentEvents_AfterPageChangeEventHandler A_1);
+        public virtual extern void remove_AfterPageChange(IDocumentEvents_AfterPageChangeEventHandler A_1);
+        public virtual extern void add_WorkflowError(IDocumentEvents_WorkflowErrorEventHandler A_1);
+        public virtual extern void remove_WorkflowError(IDocumentEvents_WorkflowErrorEventHandler A_1);
     }
 }

@@ -18,11 +18,11 @@ namespace RendaVan
         /// Set Continue to choose whether scanning goes on to the next step.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void ScanContinue([MarshalAs(UnmanagedType.Interface), In] Scanner Scanner, [In, MarshalAs(UnmanagedType.I4)] int EventID, [MarshalAs(UnmanagedType.VariantBool)] out bool Continue);
+        void ScanContinue([MarshalAs(UnmanagedType.Interface), In] Scanner Scanner, [In, MarshalAs(UnmanagedType.I4)] int EventID, [MarshalAs(UnmanagedType.VariantBool)] ref bool Continue);
         /// <summary>
         /// Percent reports progress; returning false in Continue asks the engine to stop.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void ScanProgress([MarshalAs(UnmanagedType.Interface), In] Scanner Scanner, [In, MarshalAs(UnmanagedType.I4)] int EventID, [In, MarshalAs(UnmanagedType.I4)] int Percent, [MarshalAs(UnmanagedType.VariantBool)] out bool Continue);
+        void ScanProgress([MarshalAs(UnmanagedType.Interface), In] Scanner Scanner, [In, MarshalAs(UnmanagedType.I4)] int EventID, [In, MarshalAs(UnmanagedType.I4)] int Percent, [MarshalAs(UnmanagedType.VariantBool)] ref bool Continue);
     }
 }

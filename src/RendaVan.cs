@@ -334,26 +334,17 @@ namespace RendaVan
     /// DDocumentEvents.
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(((short)(16)))]
     public delegate void DDocumentEvents_AfterPageChangeEventHandler([MarshalAs(UnmanagedType.Interface), In()] Document Document, [In()] int EventID, [In()] int OldPage, [In()] int NewPage);
 
     [ComVisible(false)]
-    [TypeLibType(((short)(16)))]
     public delegate void DDocumentEvents_BeforePageChangeEventHandler([MarshalAs(UnmanagedType.Interface), In()] Document Document, [In()] int EventID, [In()] int OldPage, [In()] int NewPage);
 
     [ComVisible(false)]
-    [TypeLibType(((short)(16)))]
     public delegate void DDocumentEvents_CanContinueEventHandler([MarshalAs(UnmanagedType.Interface), In()] Document Document, [In()] int EventID, [In(), Out()] ref bool Continue);
 
     [ComVisible(false)]
-    [TypeLibType(((short)(16)))]
     public delegate void DDocumentEvents_CheckEventHandler([MarshalAs(UnmanagedType.Interface), In()] Document Document, [In()] int EventID, [In()] int Page, [In()] int Zone, [MarshalAs(UnmanagedType.BStr), In()] string Word, [In(), Out()] ref tagCHECKWORDRETURNCODE Opinion);
 
-    /// <summary>
-    /// DefaultMember("Invoke") maps late-bound default calls onto the delegate's Invoke method.
-    /// </summary>
     [ComVisible(false)]
-    [TypeLibType(((short)(16)))]
-    [DefaultMember("Invoke")]
     public delegate void DDocumentEvents_ProgressEventHandler([MarshalAs(UnmanagedType.Interface), In()] Document Document, [In()] int EventID, [In()] int Progress, [In(), Out()] ref bool Continue);
 }
