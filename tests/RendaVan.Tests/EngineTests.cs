@@ -33,6 +33,8 @@ namespace RendaVan.Tests
             Assert.Equal("API_LICENSE_ERR", name);
             refusal = Assert.Throws<COMException>(() => engine.Init("Acme", "Reader", "other.lic", 7, 8));
             Assert.Equal((int)tagRECERR.API_LICENSE_ERR, refusal.ErrorCode);
+            foreach (string file in new[] { saved, defaults, reloaded })
+                File.Delete(file);
         }
     }
 }
