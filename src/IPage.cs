@@ -11,6 +11,16 @@ namespace RendaVan
     [TypeLibType(4160)]
     public interface IPage
     {
+        [DispId(3)]
+        ImageBuffer Buffer { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(4)]
+        bool ExtractZoneImages { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(5)]
+        bool Selected { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(6)]
+        string Title { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(7)]
+        short MaterialCount { [MethodImpl(MethodImplOptions.InternalCall)] get; }
         /// <summary>
         /// Indexed property getter exposed as a method; both optional VARIANT arguments are passed
         /// as missing when omitted.
@@ -19,6 +29,8 @@ namespace RendaVan
         [DispId(12)]
         [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
         object get_CharacterArray([In] bool SimpleData, [MarshalAs(UnmanagedType.Struct)] [In, Optional] object OCRZoneIndex, [MarshalAs(UnmanagedType.Struct)] [In, Optional] object CellNumber);
+        [DispId(13)]
+        OCRZones OCRZones { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
         /// <summary>
         /// Append defaults to false, so a second call with the same file name replaces rather than
         /// adds a page unless Append is set.

@@ -10,6 +10,10 @@ namespace RendaVan
     [ComImport, Guid("861B9D3E-9E06-4E71-900E-6AE5B472ACF6"), TypeLibType(4160)]
     public interface IPages : IEnumerable
     {
+        [DispId(45)]
+        int Count { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.U4)] get; }
+        [DispId(0)]
+        Page this[int Index] { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
         /// <summary>
         /// DispId -4 is the standard COM enumeration slot; the custom marshaler wraps the returned
         /// enumerator so foreach works over it.

@@ -155,6 +155,10 @@ namespace RendaVan
     [ComImport, TypeLibType((short) 0x1040), Guid("FE04C8F0-9354-468A-BA45-EA677A9FD569")]
     public interface IMemoryBitmaps : IEnumerable
     {
+        [DispId(49)]
+        int Count { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.U4)] get; }
+        [DispId(0)]
+        IMemoryBitmap this[int Index] { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.Interface)] get; }
         /// <summary>
         /// DISPID -4 marks this as the COM enumerator; the marshaler converts the engine's
         /// IEnumVARIANT into an IEnumerator for foreach.
@@ -173,6 +177,10 @@ namespace RendaVan
     [ComImport, TypeLibType((short) 0x1040), Guid("B3EC1C32-AFD1-49EA-ADCF-D4408122C4F8")]
     public interface IModuleInfos : IEnumerable
     {
+        [DispId(49)]
+        int Count { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.U4)] get; }
+        [DispId(0)]
+        IModuleInfo this[int Index] { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.Interface)] get; }
         /// <summary>
         /// Enumeration of module infos goes through DISPID -4 and the IEnumVARIANT-to-IEnumerator
         /// custom marshaler.
@@ -184,13 +192,31 @@ namespace RendaVan
     [Guid("BD6AC01D-4A0C-4A71-A7D1-54A954CB446F"), ComImport, TypeLibType((short) 0x1040)]
     public interface IOCRZone
     {
+        [DispId(0x65)]
+        string Value { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(0x66)]
+        object ConfidenceArray { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.Struct)] get; }
         [DispId(0x67), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         IPROPOINT get_Point([In] int Index);
+        [DispId(0x68)]
+        IPROPOINT Rect { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
+        [DispId(0x6a)]
+        WordBoxes WordBoxes { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(0x6b)]
+        tagZONEASSIGNMENT Assignment { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
+        [DispId(0x6c)]
+        tagZONETYPE Type { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
+        [DispId(0x6d)]
+        tagZONETYPE ZType { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
     }
 
     [TypeLibType((short) 0x1040), Guid("967F7477-7466-4317-81FC-1B4A89665C96"), ComImport]
     public interface IOCRZones : IEnumerable
     {
+        [DispId(53)]
+        int Count { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.U4)] get; }
+        [DispId(0)]
+        IOCRZone this[int Index] { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.Interface)] get; }
         /// <summary>
         /// Zones are enumerated through DISPID -4; the custom marshaler adapts IEnumVARIANT to
         /// IEnumerator.
