@@ -61,7 +61,7 @@ internal sealed partial class DDocumentEvents_EventProvider: DDocumentEvents_Eve
 			{
 				// count is taken before anything is removed. It is compared below to tell whether
 				// the list held only the matching sink.
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				int i = 0;
 				if (0 < count)
 				{
@@ -134,7 +134,7 @@ internal sealed partial class DDocumentEvents_EventProvider: DDocumentEvents_Eve
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				int i = 0;
 				if (0 < count)
 				{
@@ -199,7 +199,7 @@ internal sealed partial class DDocumentEvents_EventProvider: DDocumentEvents_Eve
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				int i = 0;
 				if (0 < count)
 				{
@@ -264,7 +264,7 @@ internal sealed partial class DDocumentEvents_EventProvider: DDocumentEvents_Eve
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				int i = 0;
 				if (0 < count)
 				{
@@ -325,7 +325,7 @@ internal sealed partial class DDocumentEvents_EventProvider: DDocumentEvents_Eve
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				int i = 0;
 				if (0 < count)
 				{
@@ -390,7 +390,7 @@ internal sealed partial class DDocumentEvents_EventProvider: DDocumentEvents_Eve
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				int i = 0;
 				if (0 < count)
 				{
@@ -451,7 +451,7 @@ internal sealed partial class DDocumentEvents_EventProvider: DDocumentEvents_Eve
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				int i = 0;
 				if (0 < count)
 				{

@@ -60,7 +60,7 @@ internal sealed partial class DEngineEvents_EventProvider: DEngineEvents_Event ,
 				// count is the size before RemoveAt, so count <= 1 below means the removed sink
 				// was the last one. Example: with 3 sinks and a match at index 1, two remain and
 				// the connection stays open.
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				int i = 0;
 				if (0 < count)
 				{
@@ -124,7 +124,7 @@ internal sealed partial class DEngineEvents_EventProvider: DEngineEvents_Event ,
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				int i = 0;
 				if (0 < count)
 				{

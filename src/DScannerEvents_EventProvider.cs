@@ -72,7 +72,7 @@ namespace RendaVan
 			{ 
 				// Read before removal, a count of 1 means the helper removed below was the last
 				// one.
-				int tempCount = this.m_aEventSinkHelpers.Count;
+				int tempCount = this.m_aEventSinkHelpers == null ? 0 : this.m_aEventSinkHelpers.Count;
 				for (int i = 0; i < tempCount; i++)
 				{ 
 					DScannerEvents_SinkHelper tempSinkHelper = (DScannerEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -127,7 +127,7 @@ namespace RendaVan
 			Monitor.Enter(this);
 			try
 			{ 
-				int tempCount = this.m_aEventSinkHelpers.Count;
+				int tempCount = this.m_aEventSinkHelpers == null ? 0 : this.m_aEventSinkHelpers.Count;
 				for (int i = 0; i < tempCount; i++)
 				{ 
 					DScannerEvents_SinkHelper tempSinkHelper = (DScannerEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -178,7 +178,7 @@ namespace RendaVan
 			Monitor.Enter(this);
 			try
 			{ 
-				int tempCount = this.m_aEventSinkHelpers.Count;
+				int tempCount = this.m_aEventSinkHelpers == null ? 0 : this.m_aEventSinkHelpers.Count;
 				for (int i = 0; i < tempCount; i++)
 				{ 
 					DScannerEvents_SinkHelper tempSinkHelper = (DScannerEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -229,7 +229,7 @@ namespace RendaVan
 			Monitor.Enter(this);
 			try
 			{ 
-				int tempCount = this.m_aEventSinkHelpers.Count;
+				int tempCount = this.m_aEventSinkHelpers == null ? 0 : this.m_aEventSinkHelpers.Count;
 				for (int i = 0; i < tempCount; i++)
 				{ 
 					DScannerEvents_SinkHelper tempSinkHelper = (DScannerEvents_SinkHelper) m_aEventSinkHelpers[i];

@@ -86,7 +86,7 @@ namespace RendaVan
 			{ 
 				// The count is read before removal, so a value of 1 below means the list is now
 				// empty.
-				int tempCount = this.m_aEventSinkHelpers.Count;
+				int tempCount = this.m_aEventSinkHelpers == null ? 0 : this.m_aEventSinkHelpers.Count;
 				for (int i = 0; i < tempCount; i++)
 				{ 
 					IDocumentEvents_SinkHelper tempSinkHelper = (IDocumentEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -148,7 +148,7 @@ namespace RendaVan
 			{ 
 				// Follows the same removal rules as remove_WorkflowError: only the first match is
 				// removed, and the connection is released when the last helper goes.
-				int tempCount = this.m_aEventSinkHelpers.Count;
+				int tempCount = this.m_aEventSinkHelpers == null ? 0 : this.m_aEventSinkHelpers.Count;
 				for (int i = 0; i < tempCount; i++)
 				{ 
 					IDocumentEvents_SinkHelper tempSinkHelper = (IDocumentEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -199,7 +199,7 @@ namespace RendaVan
 			Monitor.Enter(this);
 			try
 			{ 
-				int tempCount = this.m_aEventSinkHelpers.Count;
+				int tempCount = this.m_aEventSinkHelpers == null ? 0 : this.m_aEventSinkHelpers.Count;
 				for (int i = 0; i < tempCount; i++)
 				{ 
 					IDocumentEvents_SinkHelper tempSinkHelper = (IDocumentEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -250,7 +250,7 @@ namespace RendaVan
 			Monitor.Enter(this);
 			try
 			{ 
-				int tempCount = this.m_aEventSinkHelpers.Count;
+				int tempCount = this.m_aEventSinkHelpers == null ? 0 : this.m_aEventSinkHelpers.Count;
 				for (int i = 0; i < tempCount; i++)
 				{ 
 					IDocumentEvents_SinkHelper tempSinkHelper = (IDocumentEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -301,7 +301,7 @@ namespace RendaVan
 			Monitor.Enter(this);
 			try
 			{ 
-				int tempCount = this.m_aEventSinkHelpers.Count;
+				int tempCount = this.m_aEventSinkHelpers == null ? 0 : this.m_aEventSinkHelpers.Count;
 				for (int i = 0; i < tempCount; i++)
 				{ 
 					IDocumentEvents_SinkHelper tempSinkHelper = (IDocumentEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -352,7 +352,7 @@ namespace RendaVan
 			Monitor.Enter(this);
 			try
 			{ 
-				int tempCount = this.m_aEventSinkHelpers.Count;
+				int tempCount = this.m_aEventSinkHelpers == null ? 0 : this.m_aEventSinkHelpers.Count;
 				for (int i = 0; i < tempCount; i++)
 				{ 
 					IDocumentEvents_SinkHelper tempSinkHelper = (IDocumentEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -403,7 +403,7 @@ namespace RendaVan
 			Monitor.Enter(this);
 			try
 			{ 
-				int tempCount = this.m_aEventSinkHelpers.Count;
+				int tempCount = this.m_aEventSinkHelpers == null ? 0 : this.m_aEventSinkHelpers.Count;
 				for (int i = 0; i < tempCount; i++)
 				{ 
 					IDocumentEvents_SinkHelper tempSinkHelper = (IDocumentEvents_SinkHelper) m_aEventSinkHelpers[i];

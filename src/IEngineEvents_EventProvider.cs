@@ -56,7 +56,7 @@ internal sealed partial class IEngineEvents_EventProvider: IEngineEvents_Event ,
 				// Help and ModuleStateChange sinks share this list. Removing the only Help handler
 				// while a ModuleStateChange handler remains keeps the connection open, because
 				// count is then above 1.
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				int i = 0;
 				if (0 < count)
 				{
@@ -119,7 +119,7 @@ internal sealed partial class IEngineEvents_EventProvider: IEngineEvents_Event ,
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				int i = 0;
 				if (0 < count)
 				{

@@ -59,7 +59,7 @@ namespace RendaVan {
             {
                 // The count is read before anything is removed. A count of 3 means two helpers
                 // remain after a match, while a count of 1 means the list is now empty.
-                int count = m_aEventSinkHelpers.Count;
+                int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 int index = 0;
                 // With an empty list, or a handler that was never added, nothing changes.
                 if (0 < count)
@@ -112,7 +112,7 @@ namespace RendaVan {
         {
             lock(this)
             {
-                int count = m_aEventSinkHelpers.Count;
+                int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 int index = 0;
                 if (0 < count)
                 {
@@ -158,7 +158,7 @@ namespace RendaVan {
         {
             lock(this)
             {
-                int count = m_aEventSinkHelpers.Count;
+                int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 int index = 0;
                 if (0 < count)
                 {
@@ -204,7 +204,7 @@ namespace RendaVan {
         {
             lock(this)
             {
-                int count = m_aEventSinkHelpers.Count;
+                int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 int index = 0;
                 if (0 < count)
                 {

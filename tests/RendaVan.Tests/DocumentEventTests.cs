@@ -105,5 +105,29 @@ namespace RendaVan.Tests
 
             Assert.Equal(new[] { "AfterPageChange", "second Progress" }, received);
         }
+
+        [Fact]
+        public void RemovingAHandlerWhileNoneIsAddedDoesNothing()
+        {
+            var dispatchEvents = ComRuntime.EventProvider<DDocumentEvents_Event>(document);
+            dispatchEvents.remove_Progress((Document doc, int id, int percent, ref bool go) => { });
+            dispatchEvents.remove_ProgressEx((Document doc, int id, int count, int index, WFSTEP_TYPE type, string step, int percent, ref bool go) => { });
+            dispatchEvents.remove_CanContinue((Document doc, int id, ref bool go) => { });
+            dispatchEvents.remove_Check((Document doc, int id, int page, int zone, string word, ref tagCHECKWORDRETURNCODE answer) => { });
+            dispatchEvents.remove_BeforePageChange((doc, id, oldPage, newPage) => { });
+            dispatchEvents.remove_AfterPageChange((doc, id, oldPage, newPage) => { });
+            dispatchEvents.remove_WorkflowError((doc, id, severity, step, item, text) => { });
+            var unknownEvents = ComRuntime.EventProvider<IDocumentEvents_Event>(document);
+            unknownEvents.remove_Progress((Document doc, int id, int percent, ref bool go) => { });
+            unknownEvents.remove_ProgressEx((Document doc, int id, int count, int index, WFSTEP_TYPE type, string step, int percent, ref bool go) => { });
+            unknownEvents.remove_CanContinue((Document doc, int id, ref bool go) => { });
+            unknownEvents.remove_Check((Document doc, int id, int page, int zone, string word, ref tagCHECKWORDRETURNCODE answer) => { });
+            unknownEvents.remove_BeforePageChange((doc, id, oldPage, newPage) => { });
+            unknownEvents.remove_AfterPageChange((doc, id, oldPage, newPage) => { });
+            unknownEvents.remove_WorkflowError((doc, id, severity, step, item, text) => { });
+
+            Assert.Empty(document.PointOf(typeof(DDocumentEvents)).Sinks);
+            Assert.Empty(document.PointOf(typeof(IDocumentEvents)).Sinks);
+        }
     }
 }

@@ -99,6 +99,23 @@ namespace RendaVan.Tests
             Assert.Equal(-1, Marshal.ReleaseComObject(container.Found.Single()));
         }
 
+        [Fact]
+        public void RemovingAHandlerWhileNoneIsAddedDoesNothing()
+        {
+            var dispatchEvents = ComRuntime.EventProvider<DEngineEvents_Event>(server);
+            var unknownEvents = ComRuntime.EventProvider<IEngineEvents_Event>(server);
+            DEngineEvents_HelpEventHandler help = (caller, handle, type, item) => received.Add("help");
+
+            dispatchEvents.remove_ModuleStateChange((path, module, status) => received.Add(module));
+            unknownEvents.remove_Help((caller, handle, type, item) => received.Add("help"));
+            unknownEvents.remove_ModuleStateChange((path, module, status) => received.Add(module));
+            dispatchEvents.add_Help(help);
+            dispatchEvents.remove_Help(help);
+            dispatchEvents.remove_Help(help);
+
+            Assert.Empty(server.PointOf(typeof(DEngineEvents)).Sinks);
+        }
+
         /// <summary>
         /// Passes FindConnectionPoint on to the engine and keeps the points it hands out; releasing a
         /// point that its provider has released already gives -1.

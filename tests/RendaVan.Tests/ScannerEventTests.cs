@@ -94,5 +94,23 @@ namespace RendaVan.Tests
 
             Assert.Equal(new[] { "ScanInitFinished", "second ScanFinished" }, received);
         }
+
+        [Fact]
+        public void RemovingAHandlerWhileNoneIsAddedDoesNothing()
+        {
+            var dispatchEvents = ComRuntime.EventProvider<DScannerEvents_Event>(scanner);
+            dispatchEvents.remove_ScanInitFinished((device, id, error) => { });
+            dispatchEvents.remove_ScanProgress((Scanner device, int id, int percent, out bool go) => go = true);
+            dispatchEvents.remove_ScanContinue((Scanner device, int id, out bool go) => go = true);
+            dispatchEvents.remove_ScanFinished((device, id, error) => { });
+            var unknownEvents = ComRuntime.EventProvider<IScannerEvents_Event>(scanner);
+            unknownEvents.remove_ScanInitFinished((device, id, error) => { });
+            unknownEvents.remove_ScanProgress((Scanner device, int id, int percent, out bool go) => go = true);
+            unknownEvents.remove_ScanContinue((Scanner device, int id, out bool go) => go = true);
+            unknownEvents.remove_ScanFinished((device, id, error) => { });
+
+            Assert.Empty(scanner.PointOf(typeof(DScannerEvents)).Sinks);
+            Assert.Empty(scanner.PointOf(typeof(IScannerEvents)).Sinks);
+        }
     }
 }
