@@ -20,7 +20,7 @@ namespace RendaVan
     public interface IMatchingFormTemplates : IEnumerable
     {
         [DispIdAttribute(-4)]
-        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         new IEnumerator GetEnumerator();
@@ -36,7 +36,7 @@ namespace RendaVan
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(-4)]
         [TypeLibFunc((short)(65))]
-        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="CustomMarshalers.EnumeratorToEnumVariantMarshaler", MarshalTypeRef=typeof(System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler))]
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a", MarshalTypeRef=typeof(System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler))]
         new IEnumerator GetEnumerator();
         [MethodImpl(MethodImplOptions.InternalCall)]
         [SpecialName]
@@ -91,7 +91,7 @@ namespace RendaVan
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(-4)]
         [TypeLibFunc((short)(65))]
-        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="CustomMarshalers.EnumeratorToEnumVariantMarshaler", MarshalTypeRef=typeof(System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler))]
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a", MarshalTypeRef=typeof(System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler))]
         new IEnumerator GetEnumerator();
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(3)]
