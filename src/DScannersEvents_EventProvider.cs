@@ -88,6 +88,23 @@ namespace RendaVan
 		}
 
 		/// <summary>
+		/// Dispose calls this: it unadvises every helper still listed and releases the connection
+		/// point, and the next add finds the point again.
+		/// </summary>
+		public void Finalize()
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint == null) return;
+				foreach (DScannersEvents_SinkHelper aEventSinkHelper in m_aEventSinkHelpers)
+					this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
+				Marshal.ReleaseComObject(this.m_ConnectionPoint);
+				m_ConnectionPoint = null;
+				m_aEventSinkHelpers = null;
+			}
+		}
+
+		/// <summary>
 		/// Throws if the weakly held container has already been collected.
 		/// </summary>
 		private void Init()

@@ -62,6 +62,23 @@ namespace RendaVan
 			System.GC.SuppressFinalize(this);
 		}
 
+		/// <summary>
+		/// Dispose calls this: it unadvises every helper still listed and releases the connection
+		/// point, and the next add finds the point again.
+		/// </summary>
+		public void Finalize()
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint == null) return;
+				foreach (IDocumentCheckEvents_SinkHelper aEventSinkHelper in m_aEventSinkHelpers)
+					this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
+				Marshal.ReleaseComObject(this.m_ConnectionPoint);
+				m_ConnectionPoint = null;
+				m_aEventSinkHelpers = null;
+			}
+		}
+
 		private void Init()
 		{
 			System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp;

@@ -148,6 +148,23 @@ namespace RendaVan
 		}
 
 		/// <summary>
+		/// Dispose calls this: it unadvises every helper still listed and releases the connection
+		/// point, and the next add finds the point again.
+		/// </summary>
+		public void Finalize()
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint == null) return;
+				foreach (IDocumentEvents_SinkHelper aEventSinkHelper in m_aEventSinkHelpers)
+					this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
+				Marshal.ReleaseComObject(this.m_ConnectionPoint);
+				m_ConnectionPoint = null;
+				m_aEventSinkHelpers = null;
+			}
+		}
+
+		/// <summary>
 		/// The container must still be alive here. If it has been collected, Target is null and
 		/// FindConnectionPoint throws a NullReferenceException.
 		/// </summary>
