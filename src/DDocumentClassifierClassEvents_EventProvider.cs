@@ -33,7 +33,7 @@ namespace RendaVan
             // must get exactly this ID.
             System.Guid iidd = new System.Guid(new byte[] { 57, 212, 231, 137, 24, 161, 170, 64, 139, 238, 37, 177, 102, 125, 168, 38 });
             ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref iidd, out pConnectionPoint);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)pConnectionPoint);
+            m_ConnectionPoint = pConnectionPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         public void add_DocumentAdded(DDocumentClassifierClassEvents_DocumentAddedEventHandler theDelegate)

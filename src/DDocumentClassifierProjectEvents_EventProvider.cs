@@ -17,7 +17,7 @@ namespace RendaVan
 			IConnectionPoint tmp = null;
 			System.Guid tmpGuid = new System.Guid( new byte[] {234, 28, 236, 49, 36, 66, 31, 73, 172, 83, 124, 31, 14, 246, 113, 114});
 			((IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint( ref tmpGuid, out tmp);
-			m_ConnectionPoint = (IConnectionPoint)tmp;
+			m_ConnectionPoint = tmp;
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 

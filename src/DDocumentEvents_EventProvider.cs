@@ -20,9 +20,9 @@ internal sealed partial class DDocumentEvents_EventProvider: DDocumentEvents_Eve
 	private void Init()
 	{
 		System.Runtime.InteropServices.UCOMIConnectionPoint tempConnectionPoint = null;
-		System.Guid tmpGUID = new System.Guid(new byte[] {(byte) 0x95, (byte) 0xC8, (byte) 0x18, (byte) 0x39, (byte) 0x36, (byte) 0xDE, (byte) 0x81, (byte) 0x4F, (byte) 0x86, (byte) 0x36, (byte) 0x38, (byte) 0xEE, (byte) 0xE6, (byte) 0x3E, (byte) 0x88, (byte) 0x64});
+		System.Guid tmpGUID = new System.Guid(new byte[] {0x95, 0xC8, 0x18, 0x39, 0x36, 0xDE, 0x81, 0x4F, 0x86, 0x36, 0x38, 0xEE, 0xE6, 0x3E, 0x88, 0x64});
 		m_ConnectionPointContainer.FindConnectionPoint(ref tmpGUID, out tempConnectionPoint);
-		m_ConnectionPoint = (System.Runtime.InteropServices.UCOMIConnectionPoint) tempConnectionPoint;
+		m_ConnectionPoint = tempConnectionPoint;
 		m_aEventSinkHelpers = new System.Collections.ArrayList();
 	}
 

@@ -21,9 +21,9 @@ internal sealed partial class DEngineEvents_EventProvider: DEngineEvents_Event ,
 	private void Init()
 	{
 		System.Runtime.InteropServices.UCOMIConnectionPoint tempConnectionPoint = null;
-		System.Guid tmpGUID = new System.Guid(new byte[] {(byte) 0x98, (byte) 0x6B, (byte) 0x8A, (byte) 0xB8, (byte) 0xB1, (byte) 0x10, (byte) 0x43, (byte) 0x45, (byte) 0xB1, (byte) 0xFE, (byte) 0x13, (byte) 0xA4, (byte) 0x73, (byte) 0x02, (byte) 0xB3, (byte) 0x45});
+		System.Guid tmpGUID = new System.Guid(new byte[] {0x98, 0x6B, 0x8A, 0xB8, 0xB1, 0x10, 0x43, 0x45, 0xB1, 0xFE, 0x13, 0xA4, 0x73, 0x02, 0xB3, 0x45});
 		m_ConnectionPointContainer.FindConnectionPoint(ref tmpGUID, out tempConnectionPoint);
-		m_ConnectionPoint = (System.Runtime.InteropServices.UCOMIConnectionPoint) tempConnectionPoint;
+		m_ConnectionPoint = tempConnectionPoint;
 		m_aEventSinkHelpers = new System.Collections.ArrayList();
 	}
 

@@ -33,7 +33,7 @@ namespace RendaVan
             // get exactly this ID to return the matching connection point.
             System.Guid iidd = new System.Guid(new byte[] { 185, 53, 81, 176, 213, 30, 182, 77, 146, 96, 51, 19, 120, 103, 54, 223 });
             ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref iidd, out pConnectionPoint);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)pConnectionPoint);
+            m_ConnectionPoint = pConnectionPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         public void add_LibraryAdded(DFormTemplateLibrariesEvents_LibraryAddedEventHandler theDelegate)

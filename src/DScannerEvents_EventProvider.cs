@@ -35,7 +35,7 @@ namespace RendaVan
 						134, 
 						204 } );
 			m_ConnectionPointContainer.FindConnectionPoint(ref tempGuid, out tempConnectionPoint);
-			m_ConnectionPoint = (UCOMIConnectionPoint) tempConnectionPoint;
+			m_ConnectionPoint = tempConnectionPoint;
 			m_aEventSinkHelpers = new ArrayList();
 		}
 		private ArrayList m_aEventSinkHelpers;

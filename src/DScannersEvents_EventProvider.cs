@@ -114,7 +114,7 @@ namespace RendaVan
 			// fields of the Guid.
 			System.Guid tmpGuid = new System.Guid(unchecked((int)0xabaf8bf6), unchecked((short)0x9c8c), (short)19846, (byte)152, (byte)34, (byte)6, (byte)194, (byte)155, (byte)208, (byte)97, (byte)125);
 			((IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref tmpGuid, out tmp);
-			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tmp;
+			m_ConnectionPoint = tmp;
 			m_aEventSinkHelpers = new ArrayList();
 		}
 

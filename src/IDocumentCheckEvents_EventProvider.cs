@@ -84,7 +84,7 @@ namespace RendaVan
 			System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp;
 			System.Guid tmpGuid = new System.Guid(0x2282c97c, (short)8607, (short)17831, (byte)128, (byte)151, (byte)199, (byte)12, (byte)78, (byte)120, (byte)223, (byte)210);
 			((IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref tmpGuid, out tmp);
-			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tmp;
+			m_ConnectionPoint = tmp;
 			m_aEventSinkHelpers = new ArrayList();
 		}
 

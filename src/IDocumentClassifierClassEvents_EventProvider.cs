@@ -33,7 +33,7 @@ namespace RendaVan
             // must get exactly this ID.
             System.Guid iidd = new System.Guid(new byte[] { 40, 83, 19, 171, 194, 97, 9, 66, 186, 160, 165, 168, 114, 88, 123, 123 });
             ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref iidd, out pConnectionPoint);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)pConnectionPoint);
+            m_ConnectionPoint = pConnectionPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         public void add_DocumentAdded(IDocumentClassifierClassEvents_DocumentAddedEventHandler theDelegate)

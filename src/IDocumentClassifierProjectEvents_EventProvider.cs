@@ -17,7 +17,7 @@ namespace RendaVan
 			IConnectionPoint tmp = null;
 			System.Guid tmpGuid = new System.Guid( new byte[] {102, 207, 144, 141, 245, 229, 87, 68, 140, 194, 182, 156, 203, 175, 148, 114});
 			((IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint( ref tmpGuid, out tmp);
-			m_ConnectionPoint = (IConnectionPoint)tmp;
+			m_ConnectionPoint = tmp;
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 

@@ -173,7 +173,7 @@ namespace RendaVan
 			System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp;
 			System.Guid tmpGuid = new System.Guid(0x2d877371, (short)17131, (short)19034, (byte)134, (byte)217, (byte)168, (byte)248, (byte)37, (byte)241, (byte)15, (byte)67);
 			((IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref tmpGuid, out tmp);
-			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tmp;
+			m_ConnectionPoint = tmp;
 			// Each new connection point gets a fresh list, because removing the last helper nulls
 			// both.
 			m_aEventSinkHelpers = new ArrayList();

@@ -40,7 +40,7 @@ namespace RendaVan
 						129, 
 						166 } );
 			m_ConnectionPointContainer.FindConnectionPoint(ref tempGuid, out tempConnectionPoint);
-			m_ConnectionPoint = (UCOMIConnectionPoint) tempConnectionPoint;
+			m_ConnectionPoint = tempConnectionPoint;
 			m_aEventSinkHelpers = new ArrayList();
 		}
 		/// <summary>

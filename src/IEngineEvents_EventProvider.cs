@@ -17,9 +17,9 @@ internal sealed partial class IEngineEvents_EventProvider: IEngineEvents_Event ,
 		System.Runtime.InteropServices.UCOMIConnectionPoint tempConnectionPoint = null;
 		// The connection point is found by the interface id built from these bytes, and one point
 		// serves every handler added here.
-		System.Guid tmpGUID = new System.Guid(new byte[] {(byte) 0xD6, (byte) 0x1A, (byte) 0x0E, (byte) 0x20, (byte) 0x54, (byte) 0x4E, (byte) 0xB4, (byte) 0x4D, (byte) 0xB7, (byte) 0x50, (byte) 0x47, (byte) 0x40, (byte) 0x67, (byte) 0x59, (byte) 0xA2, (byte) 0x5A});
+		System.Guid tmpGUID = new System.Guid(new byte[] {0xD6, 0x1A, 0x0E, 0x20, 0x54, 0x4E, 0xB4, 0x4D, 0xB7, 0x50, 0x47, 0x40, 0x67, 0x59, 0xA2, 0x5A});
 		m_ConnectionPointContainer.FindConnectionPoint(ref tmpGUID, out tempConnectionPoint);
-		m_ConnectionPoint = (System.Runtime.InteropServices.UCOMIConnectionPoint) tempConnectionPoint;
+		m_ConnectionPoint = tempConnectionPoint;
 		m_aEventSinkHelpers = new System.Collections.ArrayList();
 	}
 

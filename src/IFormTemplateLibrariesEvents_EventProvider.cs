@@ -33,7 +33,7 @@ namespace RendaVan
             // must get exactly this ID.
             System.Guid iidd = new System.Guid(new byte[] { 245, 86, 93, 149, 36, 126, 122, 66, 188, 232, 70, 171, 177, 186, 45, 53 });
             ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref iidd, out pConnectionPoint);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)pConnectionPoint);
+            m_ConnectionPoint = pConnectionPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         public void add_LibraryAdded(IFormTemplateLibrariesEvents_LibraryAddedEventHandler theDelegate)

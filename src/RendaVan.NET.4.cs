@@ -54,7 +54,7 @@ namespace RendaVan
             Guid tmp_guid = new Guid(new Byte[]{ 213, 189, 247, 24, 36, 250, 84, 73, 134, 25, 48, 43, 145, 29, 170, 226 });
             ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref tmp_guid, 
                                                                                       out tmp); 
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tmp; 
+            m_ConnectionPoint = tmp; 
             // A fresh list each time, so no sinks from before a release carry over.
             m_aEventSinkHelpers = new ArrayList(); 
         }
@@ -211,7 +211,7 @@ namespace RendaVan
             Guid tmp_guid = new Guid(new Byte[]{ 126, 58, 14, 136, 8, 188, 104, 65, 189, 126, 52, 0, 42, 217, 183, 208 });
             ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref tmp_guid, 
                                                                                       out tmp); 
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tmp; 
+            m_ConnectionPoint = tmp; 
             // One list holds the sinks for both events of this interface, and all of them share
             // the one connection point.
             m_aEventSinkHelpers = new ArrayList(); 
@@ -465,7 +465,7 @@ namespace RendaVan
             Guid tmp_guid = new Guid(new Byte[]{ 193, 251, 111, 85, 252, 5, 66, 76, 155, 61, 47, 189, 3, 128, 194, 93 });
             ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref tmp_guid, 
                                                                                       out tmp); 
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tmp; 
+            m_ConnectionPoint = tmp; 
             // All seven events share this list and this connection point.
             m_aEventSinkHelpers = new ArrayList(); 
         }
