@@ -26,7 +26,7 @@ internal sealed partial class DDocumentEvents_EventProvider: DDocumentEvents_Eve
 		m_aEventSinkHelpers = new System.Collections.ArrayList();
 	}
 
-	public  void add_WorkflowError(DDocumentEvents_WorkflowErrorEventHandler A_1)
+	public  void add_WorkflowError(DDocumentEvents_WorkflowErrorEventHandler handler)
 	{
 			// Locking this instance serializes every add and remove on one provider. Any outside
 			// code that locks the same object also waits on them.
@@ -45,7 +45,7 @@ internal sealed partial class DDocumentEvents_EventProvider: DDocumentEvents_Eve
 				m_ConnectionPoint.Advise(tempSink, out cookie);
 				// Unadvise only accepts this cookie, so it must stay on the sink that was advised.
 				tempSink.m_dwCookie = cookie;
-				tempSink.m_WorkflowErrorDelegate = A_1;
+				tempSink.m_WorkflowErrorDelegate = handler;
 				m_aEventSinkHelpers.Add(tempSink);
 			}
 			finally
@@ -54,7 +54,7 @@ internal sealed partial class DDocumentEvents_EventProvider: DDocumentEvents_Eve
 			}
 	}
 	
-	public  void remove_WorkflowError(DDocumentEvents_WorkflowErrorEventHandler A_1)
+	public  void remove_WorkflowError(DDocumentEvents_WorkflowErrorEventHandler handler)
 	{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -73,7 +73,7 @@ internal sealed partial class DDocumentEvents_EventProvider: DDocumentEvents_Eve
 							// Matching uses delegate equality, not reference identity. Each sink
 							// carries the delegate for one event only, and its other delegate
 							// fields stay null.
-							if (tempSink.m_WorkflowErrorDelegate.Equals(A_1))
+							if (tempSink.m_WorkflowErrorDelegate.Equals(handler))
 							{
 								// The loop breaks right after RemoveAt because the indices past i
 								// have shifted.
@@ -106,7 +106,7 @@ internal sealed partial class DDocumentEvents_EventProvider: DDocumentEvents_Eve
 	/// After- and BeforePageChange handlers get separate sinks and cookies. Removing one never
 	/// unadvises the other.
 	/// </summary>
-	public  void add_AfterPageChange(DDocumentEvents_AfterPageChangeEventHandler A_1)
+	public  void add_AfterPageChange(DDocumentEvents_AfterPageChangeEventHandler handler)
 	{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -120,7 +120,7 @@ internal sealed partial class DDocumentEvents_EventProvider: DDocumentEvents_Eve
 				int cookie = 0;
 				m_ConnectionPoint.Advise(tempSink, out cookie);
 				tempSink.m_dwCookie = cookie;
-				tempSink.m_AfterPageChangeDelegate = A_1;
+				tempSink.m_AfterPageChangeDelegate = handler;
 				m_aEventSinkHelpers.Add(tempSink);
 			}
 			finally
@@ -129,7 +129,7 @@ internal sealed partial class DDocumentEvents_EventProvider: DDocumentEvents_Eve
 			}
 	}
 	
-	public  void remove_AfterPageChange(DDocumentEvents_AfterPageChangeEventHandler A_1)
+	public  void remove_AfterPageChange(DDocumentEvents_AfterPageChangeEventHandler handler)
 	{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -143,7 +143,7 @@ internal sealed partial class DDocumentEvents_EventProvider: DDocumentEvents_Eve
 						DDocumentEvents_SinkHelper tempSink = (DDocumentEvents_SinkHelper) m_aEventSinkHelpers[i];
 						if (tempSink.m_AfterPageChangeDelegate != null)
 						{
-							if (tempSink.m_AfterPageChangeDelegate.Equals(A_1))
+							if (tempSink.m_AfterPageChangeDelegate.Equals(handler))
 							{
 								m_aEventSinkHelpers.RemoveAt(i);
 								m_ConnectionPoint.Unadvise(tempSink.m_dwCookie);
@@ -167,7 +167,7 @@ internal sealed partial class DDocumentEvents_EventProvider: DDocumentEvents_Eve
 			}
 	}
 	
-	public  void add_BeforePageChange(DDocumentEvents_BeforePageChangeEventHandler A_1)
+	public  void add_BeforePageChange(DDocumentEvents_BeforePageChangeEventHandler handler)
 	{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -181,7 +181,7 @@ internal sealed partial class DDocumentEvents_EventProvider: DDocumentEvents_Eve
 				int cookie = 0;
 				m_ConnectionPoint.Advise(tempSink, out cookie);
 				tempSink.m_dwCookie = cookie;
-				tempSink.m_BeforePageChangeDelegate = A_1;
+				tempSink.m_BeforePageChangeDelegate = handler;
 				m_aEventSinkHelpers.Add(tempSink);
 			}
 			finally
@@ -194,7 +194,7 @@ internal sealed partial class DDocumentEvents_EventProvider: DDocumentEvents_Eve
 	/// A BeforePageChange handler is only found here, because the loop checks only
 	/// m_BeforePageChangeDelegate.
 	/// </summary>
-	public  void remove_BeforePageChange(DDocumentEvents_BeforePageChangeEventHandler A_1)
+	public  void remove_BeforePageChange(DDocumentEvents_BeforePageChangeEventHandler handler)
 	{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -208,7 +208,7 @@ internal sealed partial class DDocumentEvents_EventProvider: DDocumentEvents_Eve
 						DDocumentEvents_SinkHelper tempSink = (DDocumentEvents_SinkHelper) m_aEventSinkHelpers[i];
 						if (tempSink.m_BeforePageChangeDelegate != null)
 						{
-							if (tempSink.m_BeforePageChangeDelegate.Equals(A_1))
+							if (tempSink.m_BeforePageChangeDelegate.Equals(handler))
 							{
 								m_aEventSinkHelpers.RemoveAt(i);
 								m_ConnectionPoint.Unadvise(tempSink.m_dwCookie);
@@ -232,7 +232,7 @@ internal sealed partial class DDocumentEvents_EventProvider: DDocumentEvents_Eve
 			}
 	}
 	
-	public  void add_Check(DDocumentEvents_CheckEventHandler A_1)
+	public  void add_Check(DDocumentEvents_CheckEventHandler handler)
 	{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -246,7 +246,7 @@ internal sealed partial class DDocumentEvents_EventProvider: DDocumentEvents_Eve
 				int cookie = 0;
 				m_ConnectionPoint.Advise(tempSink, out cookie);
 				tempSink.m_dwCookie = cookie;
-				tempSink.m_CheckDelegate = A_1;
+				tempSink.m_CheckDelegate = handler;
 				m_aEventSinkHelpers.Add(tempSink);
 			}
 			finally
@@ -259,7 +259,7 @@ internal sealed partial class DDocumentEvents_EventProvider: DDocumentEvents_Eve
 	/// Removing a Check handler releases the connection point only if no handler of any event on
 	/// this provider is left.
 	/// </summary>
-	public  void remove_Check(DDocumentEvents_CheckEventHandler A_1)
+	public  void remove_Check(DDocumentEvents_CheckEventHandler handler)
 	{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -273,7 +273,7 @@ internal sealed partial class DDocumentEvents_EventProvider: DDocumentEvents_Eve
 						DDocumentEvents_SinkHelper tempSink = (DDocumentEvents_SinkHelper) m_aEventSinkHelpers[i];
 						if (tempSink.m_CheckDelegate != null)
 						{
-							if (tempSink.m_CheckDelegate.Equals(A_1))
+							if (tempSink.m_CheckDelegate.Equals(handler))
 							{
 								m_aEventSinkHelpers.RemoveAt(i);
 								m_ConnectionPoint.Unadvise(tempSink.m_dwCookie);
@@ -297,7 +297,7 @@ internal sealed partial class DDocumentEvents_EventProvider: DDocumentEvents_Eve
 			}
 	}
 	
-	public  void add_CanContinue(DDocumentEvents_CanContinueEventHandler A_1)
+	public  void add_CanContinue(DDocumentEvents_CanContinueEventHandler handler)
 	{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -311,7 +311,7 @@ internal sealed partial class DDocumentEvents_EventProvider: DDocumentEvents_Eve
 				int cookie = 0;
 				m_ConnectionPoint.Advise(tempSink, out cookie);
 				tempSink.m_dwCookie = cookie;
-				tempSink.m_CanContinueDelegate = A_1;
+				tempSink.m_CanContinueDelegate = handler;
 				m_aEventSinkHelpers.Add(tempSink);
 			}
 			finally
@@ -320,7 +320,7 @@ internal sealed partial class DDocumentEvents_EventProvider: DDocumentEvents_Eve
 			}
 	}
 	
-	public  void remove_CanContinue(DDocumentEvents_CanContinueEventHandler A_1)
+	public  void remove_CanContinue(DDocumentEvents_CanContinueEventHandler handler)
 	{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -334,7 +334,7 @@ internal sealed partial class DDocumentEvents_EventProvider: DDocumentEvents_Eve
 						DDocumentEvents_SinkHelper tempSink = (DDocumentEvents_SinkHelper) m_aEventSinkHelpers[i];
 						if (tempSink.m_CanContinueDelegate != null)
 						{
-							if (tempSink.m_CanContinueDelegate.Equals(A_1))
+							if (tempSink.m_CanContinueDelegate.Equals(handler))
 							{
 								m_aEventSinkHelpers.RemoveAt(i);
 								m_ConnectionPoint.Unadvise(tempSink.m_dwCookie);
@@ -362,7 +362,7 @@ internal sealed partial class DDocumentEvents_EventProvider: DDocumentEvents_Eve
 	/// ProgressEx and Progress keep their handlers in separate delegate fields. A handler added
 	/// through one must be removed through the same one.
 	/// </summary>
-	public  void add_ProgressEx(DDocumentEvents_ProgressExEventHandler A_1)
+	public  void add_ProgressEx(DDocumentEvents_ProgressExEventHandler handler)
 	{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -376,7 +376,7 @@ internal sealed partial class DDocumentEvents_EventProvider: DDocumentEvents_Eve
 				int cookie = 0;
 				m_ConnectionPoint.Advise(tempSink, out cookie);
 				tempSink.m_dwCookie = cookie;
-				tempSink.m_ProgressExDelegate = A_1;
+				tempSink.m_ProgressExDelegate = handler;
 				m_aEventSinkHelpers.Add(tempSink);
 			}
 			finally
@@ -385,7 +385,7 @@ internal sealed partial class DDocumentEvents_EventProvider: DDocumentEvents_Eve
 			}
 	}
 	
-	public  void remove_ProgressEx(DDocumentEvents_ProgressExEventHandler A_1)
+	public  void remove_ProgressEx(DDocumentEvents_ProgressExEventHandler handler)
 	{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -399,7 +399,7 @@ internal sealed partial class DDocumentEvents_EventProvider: DDocumentEvents_Eve
 						DDocumentEvents_SinkHelper tempSink = (DDocumentEvents_SinkHelper) m_aEventSinkHelpers[i];
 						if (tempSink.m_ProgressExDelegate != null)
 						{
-							if (tempSink.m_ProgressExDelegate.Equals(A_1))
+							if (tempSink.m_ProgressExDelegate.Equals(handler))
 							{
 								m_aEventSinkHelpers.RemoveAt(i);
 								m_ConnectionPoint.Unadvise(tempSink.m_dwCookie);
@@ -423,7 +423,7 @@ internal sealed partial class DDocumentEvents_EventProvider: DDocumentEvents_Eve
 			}
 	}
 	
-	public  void add_Progress(DDocumentEvents_ProgressEventHandler A_1)
+	public  void add_Progress(DDocumentEvents_ProgressEventHandler handler)
 	{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -437,7 +437,7 @@ internal sealed partial class DDocumentEvents_EventProvider: DDocumentEvents_Eve
 				int cookie = 0;
 				m_ConnectionPoint.Advise(tempSink, out cookie);
 				tempSink.m_dwCookie = cookie;
-				tempSink.m_ProgressDelegate = A_1;
+				tempSink.m_ProgressDelegate = handler;
 				m_aEventSinkHelpers.Add(tempSink);
 			}
 			finally
@@ -446,7 +446,7 @@ internal sealed partial class DDocumentEvents_EventProvider: DDocumentEvents_Eve
 			}
 	}
 	
-	public  void remove_Progress(DDocumentEvents_ProgressEventHandler A_1)
+	public  void remove_Progress(DDocumentEvents_ProgressEventHandler handler)
 	{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -460,7 +460,7 @@ internal sealed partial class DDocumentEvents_EventProvider: DDocumentEvents_Eve
 						DDocumentEvents_SinkHelper tempSink = (DDocumentEvents_SinkHelper) m_aEventSinkHelpers[i];
 						if (tempSink.m_ProgressDelegate != null)
 						{
-							if (tempSink.m_ProgressDelegate.Equals(A_1))
+							if (tempSink.m_ProgressDelegate.Equals(handler))
 							{
 								m_aEventSinkHelpers.RemoveAt(i);
 								m_ConnectionPoint.Unadvise(tempSink.m_dwCookie);
@@ -488,9 +488,9 @@ internal sealed partial class DDocumentEvents_EventProvider: DDocumentEvents_Eve
 	/// The cast here makes an object without UCOMIConnectionPointContainer fail at construction
 	/// with InvalidCastException. The connection point itself is not looked up until the first add.
 	/// </summary>
-	public DDocumentEvents_EventProvider(object A_1)
+	public DDocumentEvents_EventProvider(object connectionPointContainer)
 	{
-		m_ConnectionPointContainer = (System.Runtime.InteropServices.UCOMIConnectionPointContainer) A_1;
+		m_ConnectionPointContainer = (System.Runtime.InteropServices.UCOMIConnectionPointContainer) connectionPointContainer;
 	}
 	
 	public void Dispose()

@@ -27,7 +27,7 @@ internal sealed partial class DEngineEvents_EventProvider: DEngineEvents_Event ,
 		m_aEventSinkHelpers = new System.Collections.ArrayList();
 	}
 
-	public  void add_Help(DEngineEvents_HelpEventHandler A_1)
+	public  void add_Help(DEngineEvents_HelpEventHandler handler)
 	{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -43,7 +43,7 @@ internal sealed partial class DEngineEvents_EventProvider: DEngineEvents_Event ,
 				// twice makes two subscriptions, and each needs its own removal.
 				m_ConnectionPoint.Advise(tempSink, out cookie);
 				tempSink.m_dwCookie = cookie;
-				tempSink.m_HelpDelegate = A_1;
+				tempSink.m_HelpDelegate = handler;
 				m_aEventSinkHelpers.Add(tempSink);
 			}
 			finally
@@ -52,7 +52,7 @@ internal sealed partial class DEngineEvents_EventProvider: DEngineEvents_Event ,
 			}
 	}
 	
-	public  void remove_Help(DEngineEvents_HelpEventHandler A_1)
+	public  void remove_Help(DEngineEvents_HelpEventHandler handler)
 	{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -70,7 +70,7 @@ internal sealed partial class DEngineEvents_EventProvider: DEngineEvents_Event ,
 						// Sinks made for other events leave this field null and are skipped.
 						if (tempSink.m_HelpDelegate != null)
 						{
-							if (tempSink.m_HelpDelegate.Equals(A_1))
+							if (tempSink.m_HelpDelegate.Equals(handler))
 							{
 								m_aEventSinkHelpers.RemoveAt(i);
 								m_ConnectionPoint.Unadvise(tempSink.m_dwCookie);
@@ -96,7 +96,7 @@ internal sealed partial class DEngineEvents_EventProvider: DEngineEvents_Event ,
 			}
 	}
 	
-	public  void add_ModuleStateChange(DEngineEvents_ModuleStateChangeEventHandler A_1)
+	public  void add_ModuleStateChange(DEngineEvents_ModuleStateChangeEventHandler handler)
 	{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -110,7 +110,7 @@ internal sealed partial class DEngineEvents_EventProvider: DEngineEvents_Event ,
 				int cookie = 0;
 				m_ConnectionPoint.Advise(tempSink, out cookie);
 				tempSink.m_dwCookie = cookie;
-				tempSink.m_ModuleStateChangeDelegate = A_1;
+				tempSink.m_ModuleStateChangeDelegate = handler;
 				m_aEventSinkHelpers.Add(tempSink);
 			}
 			finally
@@ -119,7 +119,7 @@ internal sealed partial class DEngineEvents_EventProvider: DEngineEvents_Event ,
 			}
 	}
 	
-	public  void remove_ModuleStateChange(DEngineEvents_ModuleStateChangeEventHandler A_1)
+	public  void remove_ModuleStateChange(DEngineEvents_ModuleStateChangeEventHandler handler)
 	{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -133,7 +133,7 @@ internal sealed partial class DEngineEvents_EventProvider: DEngineEvents_Event ,
 						DEngineEvents_SinkHelper tempSink = (DEngineEvents_SinkHelper) m_aEventSinkHelpers[i];
 						if (tempSink.m_ModuleStateChangeDelegate != null)
 						{
-							if (tempSink.m_ModuleStateChangeDelegate.Equals(A_1))
+							if (tempSink.m_ModuleStateChangeDelegate.Equals(handler))
 							{
 								m_aEventSinkHelpers.RemoveAt(i);
 								m_ConnectionPoint.Unadvise(tempSink.m_dwCookie);
@@ -157,9 +157,9 @@ internal sealed partial class DEngineEvents_EventProvider: DEngineEvents_Event ,
 			}
 	}
 
-	public DEngineEvents_EventProvider(object A_1)
+	public DEngineEvents_EventProvider(object connectionPointContainer)
 	{
-		m_ConnectionPointContainer = (System.Runtime.InteropServices.UCOMIConnectionPointContainer) A_1;
+		m_ConnectionPointContainer = (System.Runtime.InteropServices.UCOMIConnectionPointContainer) connectionPointContainer;
 	}
 	
 	public void Dispose()

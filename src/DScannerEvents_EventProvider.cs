@@ -40,7 +40,7 @@ namespace RendaVan
 		}
 		private ArrayList m_aEventSinkHelpers;
 		private UCOMIConnectionPoint m_ConnectionPoint;
-		public void add_ScanProgress(DScannerEvents_ScanProgressEventHandler A_1)
+		public void add_ScanProgress(DScannerEvents_ScanProgressEventHandler handler)
 		{ 
 			// The instance lock serializes subscription changes and the lazy Init.
 			Monitor.Enter(this);
@@ -56,7 +56,7 @@ namespace RendaVan
 				int tempCookie = 0;
 				m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
 				tempSinkHelper.m_dwCookie = tempCookie;
-				tempSinkHelper.m_ScanProgressDelegate = A_1;
+				tempSinkHelper.m_ScanProgressDelegate = handler;
 				m_aEventSinkHelpers.Add(tempSinkHelper);
 			}
 			finally
@@ -65,7 +65,7 @@ namespace RendaVan
 			}
 		}
 
-		public void remove_ScanProgress(DScannerEvents_ScanProgressEventHandler A_1)
+		public void remove_ScanProgress(DScannerEvents_ScanProgressEventHandler handler)
 		{ 
 			Monitor.Enter(this);
 			try
@@ -78,7 +78,7 @@ namespace RendaVan
 					DScannerEvents_SinkHelper tempSinkHelper = (DScannerEvents_SinkHelper) m_aEventSinkHelpers[i];
 					// Only the first matching helper is removed. A delegate that matches nothing
 					// changes nothing.
-					if (tempSinkHelper.m_ScanProgressDelegate != null && tempSinkHelper.m_ScanProgressDelegate.Equals(A_1))
+					if (tempSinkHelper.m_ScanProgressDelegate != null && tempSinkHelper.m_ScanProgressDelegate.Equals(handler))
 					{ 
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
@@ -100,7 +100,7 @@ namespace RendaVan
 			}
 		}
 
-		public void add_ScanContinue(DScannerEvents_ScanContinueEventHandler A_1)
+		public void add_ScanContinue(DScannerEvents_ScanContinueEventHandler handler)
 		{ 
 			Monitor.Enter(this);
 			try
@@ -113,7 +113,7 @@ namespace RendaVan
 				int tempCookie = 0;
 				m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
 				tempSinkHelper.m_dwCookie = tempCookie;
-				tempSinkHelper.m_ScanContinueDelegate = A_1;
+				tempSinkHelper.m_ScanContinueDelegate = handler;
 				m_aEventSinkHelpers.Add(tempSinkHelper);
 			}
 			finally
@@ -122,7 +122,7 @@ namespace RendaVan
 			}
 		}
 
-		public void remove_ScanContinue(DScannerEvents_ScanContinueEventHandler A_1)
+		public void remove_ScanContinue(DScannerEvents_ScanContinueEventHandler handler)
 		{ 
 			Monitor.Enter(this);
 			try
@@ -131,7 +131,7 @@ namespace RendaVan
 				for (int i = 0; i < tempCount; i++)
 				{ 
 					DScannerEvents_SinkHelper tempSinkHelper = (DScannerEvents_SinkHelper) m_aEventSinkHelpers[i];
-					if (tempSinkHelper.m_ScanContinueDelegate != null && tempSinkHelper.m_ScanContinueDelegate.Equals(A_1))
+					if (tempSinkHelper.m_ScanContinueDelegate != null && tempSinkHelper.m_ScanContinueDelegate.Equals(handler))
 					{ 
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
@@ -151,7 +151,7 @@ namespace RendaVan
 			}
 		}
 
-		public void add_ScanFinished(DScannerEvents_ScanFinishedEventHandler A_1)
+		public void add_ScanFinished(DScannerEvents_ScanFinishedEventHandler handler)
 		{ 
 			Monitor.Enter(this);
 			try
@@ -164,7 +164,7 @@ namespace RendaVan
 				int tempCookie = 0;
 				m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
 				tempSinkHelper.m_dwCookie = tempCookie;
-				tempSinkHelper.m_ScanFinishedDelegate = A_1;
+				tempSinkHelper.m_ScanFinishedDelegate = handler;
 				m_aEventSinkHelpers.Add(tempSinkHelper);
 			}
 			finally
@@ -173,7 +173,7 @@ namespace RendaVan
 			}
 		}
 
-		public void remove_ScanFinished(DScannerEvents_ScanFinishedEventHandler A_1)
+		public void remove_ScanFinished(DScannerEvents_ScanFinishedEventHandler handler)
 		{ 
 			Monitor.Enter(this);
 			try
@@ -182,7 +182,7 @@ namespace RendaVan
 				for (int i = 0; i < tempCount; i++)
 				{ 
 					DScannerEvents_SinkHelper tempSinkHelper = (DScannerEvents_SinkHelper) m_aEventSinkHelpers[i];
-					if (tempSinkHelper.m_ScanFinishedDelegate != null && tempSinkHelper.m_ScanFinishedDelegate.Equals(A_1))
+					if (tempSinkHelper.m_ScanFinishedDelegate != null && tempSinkHelper.m_ScanFinishedDelegate.Equals(handler))
 					{ 
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
@@ -202,7 +202,7 @@ namespace RendaVan
 			}
 		}
 
-		public void add_ScanInitFinished(DScannerEvents_ScanInitFinishedEventHandler A_1)
+		public void add_ScanInitFinished(DScannerEvents_ScanInitFinishedEventHandler handler)
 		{ 
 			Monitor.Enter(this);
 			try
@@ -215,7 +215,7 @@ namespace RendaVan
 				int tempCookie = 0;
 				m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
 				tempSinkHelper.m_dwCookie = tempCookie;
-				tempSinkHelper.m_ScanInitFinishedDelegate = A_1;
+				tempSinkHelper.m_ScanInitFinishedDelegate = handler;
 				m_aEventSinkHelpers.Add(tempSinkHelper);
 			}
 			finally
@@ -224,7 +224,7 @@ namespace RendaVan
 			}
 		}
 
-		public void remove_ScanInitFinished(DScannerEvents_ScanInitFinishedEventHandler A_1)
+		public void remove_ScanInitFinished(DScannerEvents_ScanInitFinishedEventHandler handler)
 		{ 
 			Monitor.Enter(this);
 			try
@@ -233,7 +233,7 @@ namespace RendaVan
 				for (int i = 0; i < tempCount; i++)
 				{ 
 					DScannerEvents_SinkHelper tempSinkHelper = (DScannerEvents_SinkHelper) m_aEventSinkHelpers[i];
-					if (tempSinkHelper.m_ScanInitFinishedDelegate != null && tempSinkHelper.m_ScanInitFinishedDelegate.Equals(A_1))
+					if (tempSinkHelper.m_ScanInitFinishedDelegate != null && tempSinkHelper.m_ScanInitFinishedDelegate.Equals(handler))
 					{ 
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
@@ -257,9 +257,9 @@ namespace RendaVan
 		/// The argument must implement UCOMIConnectionPointContainer or the cast throws. Connecting
 		/// waits until the first subscription.
 		/// </summary>
-		public DScannerEvents_EventProvider(object A_1)
+		public DScannerEvents_EventProvider(object connectionPointContainer)
 		{ 
-			m_ConnectionPointContainer = (UCOMIConnectionPointContainer) A_1;
+			m_ConnectionPointContainer = (UCOMIConnectionPointContainer) connectionPointContainer;
 		}
 		public void Dispose()
 		{ 

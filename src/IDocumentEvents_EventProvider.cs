@@ -49,7 +49,7 @@ namespace RendaVan
 		/// </summary>
 		private ArrayList m_aEventSinkHelpers;
 		private UCOMIConnectionPoint m_ConnectionPoint;
-		public void add_WorkflowError(IDocumentEvents_WorkflowErrorEventHandler A_1)
+		public void add_WorkflowError(IDocumentEvents_WorkflowErrorEventHandler handler)
 		{ 
 			// Locking on the instance serializes all add_ and remove_ calls, so the lazy Init and
 			// the list are never changed concurrently.
@@ -70,7 +70,7 @@ namespace RendaVan
 				// helpers with a cookie.
 				m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
 				tempSinkHelper.m_dwCookie = tempCookie;
-				tempSinkHelper.m_WorkflowErrorDelegate = A_1;
+				tempSinkHelper.m_WorkflowErrorDelegate = handler;
 				m_aEventSinkHelpers.Add(tempSinkHelper);
 			}
 			finally
@@ -79,7 +79,7 @@ namespace RendaVan
 			}
 		}
 
-		public void remove_WorkflowError(IDocumentEvents_WorkflowErrorEventHandler A_1)
+		public void remove_WorkflowError(IDocumentEvents_WorkflowErrorEventHandler handler)
 		{ 
 			Monitor.Enter(this);
 			try
@@ -94,7 +94,7 @@ namespace RendaVan
 					// handler still matches. Only the first match is removed, so a delegate added
 					// twice needs two removals. A delegate that matches nothing leaves everything
 					// unchanged.
-					if (tempSinkHelper.m_WorkflowErrorDelegate != null && tempSinkHelper.m_WorkflowErrorDelegate.Equals(A_1))
+					if (tempSinkHelper.m_WorkflowErrorDelegate != null && tempSinkHelper.m_WorkflowErrorDelegate.Equals(handler))
 					{ 
 						// The helper leaves the list before Unadvise, so it is gone from the list
 						// even if Unadvise throws.
@@ -118,7 +118,7 @@ namespace RendaVan
 			}
 		}
 
-		public void add_AfterPageChange(IDocumentEvents_AfterPageChangeEventHandler A_1)
+		public void add_AfterPageChange(IDocumentEvents_AfterPageChangeEventHandler handler)
 		{ 
 			Monitor.Enter(this);
 			try
@@ -132,7 +132,7 @@ namespace RendaVan
 				int tempCookie = 0;
 				m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
 				tempSinkHelper.m_dwCookie = tempCookie;
-				tempSinkHelper.m_AfterPageChangeDelegate = A_1;
+				tempSinkHelper.m_AfterPageChangeDelegate = handler;
 				m_aEventSinkHelpers.Add(tempSinkHelper);
 			}
 			finally
@@ -141,7 +141,7 @@ namespace RendaVan
 			}
 		}
 
-		public void remove_AfterPageChange(IDocumentEvents_AfterPageChangeEventHandler A_1)
+		public void remove_AfterPageChange(IDocumentEvents_AfterPageChangeEventHandler handler)
 		{ 
 			Monitor.Enter(this);
 			try
@@ -152,7 +152,7 @@ namespace RendaVan
 				for (int i = 0; i < tempCount; i++)
 				{ 
 					IDocumentEvents_SinkHelper tempSinkHelper = (IDocumentEvents_SinkHelper) m_aEventSinkHelpers[i];
-					if (tempSinkHelper.m_AfterPageChangeDelegate != null && tempSinkHelper.m_AfterPageChangeDelegate.Equals(A_1))
+					if (tempSinkHelper.m_AfterPageChangeDelegate != null && tempSinkHelper.m_AfterPageChangeDelegate.Equals(handler))
 					{ 
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
@@ -172,7 +172,7 @@ namespace RendaVan
 			}
 		}
 
-		public void add_BeforePageChange(IDocumentEvents_BeforePageChangeEventHandler A_1)
+		public void add_BeforePageChange(IDocumentEvents_BeforePageChangeEventHandler handler)
 		{ 
 			Monitor.Enter(this);
 			try
@@ -185,7 +185,7 @@ namespace RendaVan
 				int tempCookie = 0;
 				m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
 				tempSinkHelper.m_dwCookie = tempCookie;
-				tempSinkHelper.m_BeforePageChangeDelegate = A_1;
+				tempSinkHelper.m_BeforePageChangeDelegate = handler;
 				m_aEventSinkHelpers.Add(tempSinkHelper);
 			}
 			finally
@@ -194,7 +194,7 @@ namespace RendaVan
 			}
 		}
 
-		public void remove_BeforePageChange(IDocumentEvents_BeforePageChangeEventHandler A_1)
+		public void remove_BeforePageChange(IDocumentEvents_BeforePageChangeEventHandler handler)
 		{ 
 			Monitor.Enter(this);
 			try
@@ -203,7 +203,7 @@ namespace RendaVan
 				for (int i = 0; i < tempCount; i++)
 				{ 
 					IDocumentEvents_SinkHelper tempSinkHelper = (IDocumentEvents_SinkHelper) m_aEventSinkHelpers[i];
-					if (tempSinkHelper.m_BeforePageChangeDelegate != null && tempSinkHelper.m_BeforePageChangeDelegate.Equals(A_1))
+					if (tempSinkHelper.m_BeforePageChangeDelegate != null && tempSinkHelper.m_BeforePageChangeDelegate.Equals(handler))
 					{ 
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
@@ -223,7 +223,7 @@ namespace RendaVan
 			}
 		}
 
-		public void add_Check(IDocumentEvents_CheckEventHandler A_1)
+		public void add_Check(IDocumentEvents_CheckEventHandler handler)
 		{ 
 			Monitor.Enter(this);
 			try
@@ -236,7 +236,7 @@ namespace RendaVan
 				int tempCookie = 0;
 				m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
 				tempSinkHelper.m_dwCookie = tempCookie;
-				tempSinkHelper.m_CheckDelegate = A_1;
+				tempSinkHelper.m_CheckDelegate = handler;
 				m_aEventSinkHelpers.Add(tempSinkHelper);
 			}
 			finally
@@ -245,7 +245,7 @@ namespace RendaVan
 			}
 		}
 
-		public void remove_Check(IDocumentEvents_CheckEventHandler A_1)
+		public void remove_Check(IDocumentEvents_CheckEventHandler handler)
 		{ 
 			Monitor.Enter(this);
 			try
@@ -254,7 +254,7 @@ namespace RendaVan
 				for (int i = 0; i < tempCount; i++)
 				{ 
 					IDocumentEvents_SinkHelper tempSinkHelper = (IDocumentEvents_SinkHelper) m_aEventSinkHelpers[i];
-					if (tempSinkHelper.m_CheckDelegate != null && tempSinkHelper.m_CheckDelegate.Equals(A_1))
+					if (tempSinkHelper.m_CheckDelegate != null && tempSinkHelper.m_CheckDelegate.Equals(handler))
 					{ 
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
@@ -274,7 +274,7 @@ namespace RendaVan
 			}
 		}
 
-		public void add_CanContinue(IDocumentEvents_CanContinueEventHandler A_1)
+		public void add_CanContinue(IDocumentEvents_CanContinueEventHandler handler)
 		{ 
 			Monitor.Enter(this);
 			try
@@ -287,7 +287,7 @@ namespace RendaVan
 				int tempCookie = 0;
 				m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
 				tempSinkHelper.m_dwCookie = tempCookie;
-				tempSinkHelper.m_CanContinueDelegate = A_1;
+				tempSinkHelper.m_CanContinueDelegate = handler;
 				m_aEventSinkHelpers.Add(tempSinkHelper);
 			}
 			finally
@@ -296,7 +296,7 @@ namespace RendaVan
 			}
 		}
 
-		public void remove_CanContinue(IDocumentEvents_CanContinueEventHandler A_1)
+		public void remove_CanContinue(IDocumentEvents_CanContinueEventHandler handler)
 		{ 
 			Monitor.Enter(this);
 			try
@@ -305,7 +305,7 @@ namespace RendaVan
 				for (int i = 0; i < tempCount; i++)
 				{ 
 					IDocumentEvents_SinkHelper tempSinkHelper = (IDocumentEvents_SinkHelper) m_aEventSinkHelpers[i];
-					if (tempSinkHelper.m_CanContinueDelegate != null && tempSinkHelper.m_CanContinueDelegate.Equals(A_1))
+					if (tempSinkHelper.m_CanContinueDelegate != null && tempSinkHelper.m_CanContinueDelegate.Equals(handler))
 					{ 
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
@@ -325,7 +325,7 @@ namespace RendaVan
 			}
 		}
 
-		public void add_ProgressEx(IDocumentEvents_ProgressExEventHandler A_1)
+		public void add_ProgressEx(IDocumentEvents_ProgressExEventHandler handler)
 		{ 
 			Monitor.Enter(this);
 			try
@@ -338,7 +338,7 @@ namespace RendaVan
 				int tempCookie = 0;
 				m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
 				tempSinkHelper.m_dwCookie = tempCookie;
-				tempSinkHelper.m_ProgressExDelegate = A_1;
+				tempSinkHelper.m_ProgressExDelegate = handler;
 				m_aEventSinkHelpers.Add(tempSinkHelper);
 			}
 			finally
@@ -347,7 +347,7 @@ namespace RendaVan
 			}
 		}
 
-		public void remove_ProgressEx(IDocumentEvents_ProgressExEventHandler A_1)
+		public void remove_ProgressEx(IDocumentEvents_ProgressExEventHandler handler)
 		{ 
 			Monitor.Enter(this);
 			try
@@ -356,7 +356,7 @@ namespace RendaVan
 				for (int i = 0; i < tempCount; i++)
 				{ 
 					IDocumentEvents_SinkHelper tempSinkHelper = (IDocumentEvents_SinkHelper) m_aEventSinkHelpers[i];
-					if (tempSinkHelper.m_ProgressExDelegate != null && tempSinkHelper.m_ProgressExDelegate.Equals(A_1))
+					if (tempSinkHelper.m_ProgressExDelegate != null && tempSinkHelper.m_ProgressExDelegate.Equals(handler))
 					{ 
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
@@ -376,7 +376,7 @@ namespace RendaVan
 			}
 		}
 
-		public void add_Progress(IDocumentEvents_ProgressEventHandler A_1)
+		public void add_Progress(IDocumentEvents_ProgressEventHandler handler)
 		{ 
 			Monitor.Enter(this);
 			try
@@ -389,7 +389,7 @@ namespace RendaVan
 				int tempCookie = 0;
 				m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
 				tempSinkHelper.m_dwCookie = tempCookie;
-				tempSinkHelper.m_ProgressDelegate = A_1;
+				tempSinkHelper.m_ProgressDelegate = handler;
 				m_aEventSinkHelpers.Add(tempSinkHelper);
 			}
 			finally
@@ -398,7 +398,7 @@ namespace RendaVan
 			}
 		}
 
-		public void remove_Progress(IDocumentEvents_ProgressEventHandler A_1)
+		public void remove_Progress(IDocumentEvents_ProgressEventHandler handler)
 		{ 
 			Monitor.Enter(this);
 			try
@@ -407,7 +407,7 @@ namespace RendaVan
 				for (int i = 0; i < tempCount; i++)
 				{ 
 					IDocumentEvents_SinkHelper tempSinkHelper = (IDocumentEvents_SinkHelper) m_aEventSinkHelpers[i];
-					if (tempSinkHelper.m_ProgressDelegate != null && tempSinkHelper.m_ProgressDelegate.Equals(A_1))
+					if (tempSinkHelper.m_ProgressDelegate != null && tempSinkHelper.m_ProgressDelegate.Equals(handler))
 					{ 
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
@@ -431,9 +431,9 @@ namespace RendaVan
 		/// The argument must implement UCOMIConnectionPointContainer, otherwise the cast throws. No
 		/// connection is made until the first add_ call.
 		/// </summary>
-		public IDocumentEvents_EventProvider(object A_1)
+		public IDocumentEvents_EventProvider(object connectionPointContainer)
 		{ 
-			m_ConnectionPointContainer = (UCOMIConnectionPointContainer) A_1;
+			m_ConnectionPointContainer = (UCOMIConnectionPointContainer) connectionPointContainer;
 		}
 		public void Dispose()
 		{ 

@@ -23,7 +23,7 @@ internal sealed partial class IEngineEvents_EventProvider: IEngineEvents_Event ,
 		m_aEventSinkHelpers = new System.Collections.ArrayList();
 	}
 
-	public  void add_Help(IEngineEvents_HelpEventHandler A_1)
+	public  void add_Help(IEngineEvents_HelpEventHandler handler)
 	{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -39,7 +39,7 @@ internal sealed partial class IEngineEvents_EventProvider: IEngineEvents_Event ,
 				// so the source calls each of them.
 				m_ConnectionPoint.Advise(tempSink, out cookie);
 				tempSink.m_dwCookie = cookie;
-				tempSink.m_HelpDelegate = A_1;
+				tempSink.m_HelpDelegate = handler;
 				m_aEventSinkHelpers.Add(tempSink);
 			}
 			finally
@@ -48,7 +48,7 @@ internal sealed partial class IEngineEvents_EventProvider: IEngineEvents_Event ,
 			}
 	}
 	
-	public  void remove_Help(IEngineEvents_HelpEventHandler A_1)
+	public  void remove_Help(IEngineEvents_HelpEventHandler handler)
 	{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -65,7 +65,7 @@ internal sealed partial class IEngineEvents_EventProvider: IEngineEvents_Event ,
 						IEngineEvents_SinkHelper tempSink = (IEngineEvents_SinkHelper) m_aEventSinkHelpers[i];
 						if (tempSink.m_HelpDelegate != null)
 						{
-							if (tempSink.m_HelpDelegate.Equals(A_1))
+							if (tempSink.m_HelpDelegate.Equals(handler))
 							{
 								// RemoveAt runs before Unadvise. The loop then stops, since the
 								// indices after i have moved down by one.
@@ -91,7 +91,7 @@ internal sealed partial class IEngineEvents_EventProvider: IEngineEvents_Event ,
 			}
 	}
 	
-	public  void add_ModuleStateChange(IEngineEvents_ModuleStateChangeEventHandler A_1)
+	public  void add_ModuleStateChange(IEngineEvents_ModuleStateChangeEventHandler handler)
 	{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -105,7 +105,7 @@ internal sealed partial class IEngineEvents_EventProvider: IEngineEvents_Event ,
 				int cookie = 0;
 				m_ConnectionPoint.Advise(tempSink, out cookie);
 				tempSink.m_dwCookie = cookie;
-				tempSink.m_ModuleStateChangeDelegate = A_1;
+				tempSink.m_ModuleStateChangeDelegate = handler;
 				m_aEventSinkHelpers.Add(tempSink);
 			}
 			finally
@@ -114,7 +114,7 @@ internal sealed partial class IEngineEvents_EventProvider: IEngineEvents_Event ,
 			}
 	}
 	
-	public  void remove_ModuleStateChange(IEngineEvents_ModuleStateChangeEventHandler A_1)
+	public  void remove_ModuleStateChange(IEngineEvents_ModuleStateChangeEventHandler handler)
 	{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -128,7 +128,7 @@ internal sealed partial class IEngineEvents_EventProvider: IEngineEvents_Event ,
 						IEngineEvents_SinkHelper tempSink = (IEngineEvents_SinkHelper) m_aEventSinkHelpers[i];
 						if (tempSink.m_ModuleStateChangeDelegate != null)
 						{
-							if (tempSink.m_ModuleStateChangeDelegate.Equals(A_1))
+							if (tempSink.m_ModuleStateChangeDelegate.Equals(handler))
 							{
 								m_aEventSinkHelpers.RemoveAt(i);
 								m_ConnectionPoint.Unadvise(tempSink.m_dwCookie);
@@ -156,9 +156,9 @@ internal sealed partial class IEngineEvents_EventProvider: IEngineEvents_Event ,
 	/// The argument must implement UCOMIConnectionPointContainer, otherwise the cast throws.
 	/// Nothing is advised until a handler is added.
 	/// </summary>
-	public IEngineEvents_EventProvider(object A_1)
+	public IEngineEvents_EventProvider(object connectionPointContainer)
 	{
-		m_ConnectionPointContainer = (System.Runtime.InteropServices.UCOMIConnectionPointContainer) A_1;
+		m_ConnectionPointContainer = (System.Runtime.InteropServices.UCOMIConnectionPointContainer) connectionPointContainer;
 	}
 	
 	public void Dispose()

@@ -30,7 +30,7 @@ namespace RendaVan {
             m_aEventSinkHelpers = new ArrayList();
         }
 
-        public void add_ScanProgress(IScannerEvents_ScanProgressEventHandler A_1)
+        public void add_ScanProgress(IScannerEvents_ScanProgressEventHandler handler)
         {
             // Locking on this keeps the helper list and the connection point changing together
             // when handlers are added and removed on different threads.
@@ -48,12 +48,12 @@ namespace RendaVan {
                 m_ConnectionPoint.Advise(tempSinkHelper, out dwCookie);
                 // The cookie is kept so Unadvise can end exactly this subscription later.
                 tempSinkHelper.m_dwCookie = dwCookie;
-                tempSinkHelper.m_ScanProgressDelegate = A_1;
+                tempSinkHelper.m_ScanProgressDelegate = handler;
                 m_aEventSinkHelpers.Add(tempSinkHelper);
             }
         }
 
-        public void remove_ScanProgress(IScannerEvents_ScanProgressEventHandler A_1)
+        public void remove_ScanProgress(IScannerEvents_ScanProgressEventHandler handler)
         {
             lock(this)
             {
@@ -70,7 +70,7 @@ namespace RendaVan {
                         // Helpers created for other events leave this delegate null, so only
                         // subscriptions to this event can match. Equals compares both the target
                         // and the method.
-                        if(tempSinkHelper.m_ScanProgressDelegate != null && tempSinkHelper.m_ScanProgressDelegate.Equals(A_1))
+                        if(tempSinkHelper.m_ScanProgressDelegate != null && tempSinkHelper.m_ScanProgressDelegate.Equals(handler))
                         {
                             m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
@@ -91,7 +91,7 @@ namespace RendaVan {
             }
         }
 
-        public void add_ScanContinue(IScannerEvents_ScanContinueEventHandler A_1)
+        public void add_ScanContinue(IScannerEvents_ScanContinueEventHandler handler)
         {
             lock(this)
             {
@@ -103,12 +103,12 @@ namespace RendaVan {
                 int dwCookie = 0;
                 m_ConnectionPoint.Advise(tempSinkHelper, out dwCookie);
                 tempSinkHelper.m_dwCookie = dwCookie;
-                tempSinkHelper.m_ScanContinueDelegate = A_1;
+                tempSinkHelper.m_ScanContinueDelegate = handler;
                 m_aEventSinkHelpers.Add(tempSinkHelper);
             }
         }
 
-        public void remove_ScanContinue(IScannerEvents_ScanContinueEventHandler A_1)
+        public void remove_ScanContinue(IScannerEvents_ScanContinueEventHandler handler)
         {
             lock(this)
             {
@@ -119,7 +119,7 @@ namespace RendaVan {
                     do
                     {
                         IScannerEvents_SinkHelper tempSinkHelper = ((IScannerEvents_SinkHelper)(m_aEventSinkHelpers[index]));
-                        if(tempSinkHelper.m_ScanContinueDelegate != null && tempSinkHelper.m_ScanContinueDelegate.Equals(A_1))
+                        if(tempSinkHelper.m_ScanContinueDelegate != null && tempSinkHelper.m_ScanContinueDelegate.Equals(handler))
                         {
                             m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
@@ -137,7 +137,7 @@ namespace RendaVan {
             }
         }
 
-        public void add_ScanFinished(IScannerEvents_ScanFinishedEventHandler A_1)
+        public void add_ScanFinished(IScannerEvents_ScanFinishedEventHandler handler)
         {
             lock(this)
             {
@@ -149,12 +149,12 @@ namespace RendaVan {
                 int dwCookie = 0;
                 m_ConnectionPoint.Advise(tempSinkHelper, out dwCookie);
                 tempSinkHelper.m_dwCookie = dwCookie;
-                tempSinkHelper.m_ScanFinishedDelegate = A_1;
+                tempSinkHelper.m_ScanFinishedDelegate = handler;
                 m_aEventSinkHelpers.Add(tempSinkHelper);
             }
         }
 
-        public void remove_ScanFinished(IScannerEvents_ScanFinishedEventHandler A_1)
+        public void remove_ScanFinished(IScannerEvents_ScanFinishedEventHandler handler)
         {
             lock(this)
             {
@@ -165,7 +165,7 @@ namespace RendaVan {
                     do
                     {
                         IScannerEvents_SinkHelper tempSinkHelper = ((IScannerEvents_SinkHelper)(m_aEventSinkHelpers[index]));
-                        if(tempSinkHelper.m_ScanFinishedDelegate != null && tempSinkHelper.m_ScanFinishedDelegate.Equals(A_1))
+                        if(tempSinkHelper.m_ScanFinishedDelegate != null && tempSinkHelper.m_ScanFinishedDelegate.Equals(handler))
                         {
                             m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
@@ -183,7 +183,7 @@ namespace RendaVan {
             }
         }
 
-        public void add_ScanInitFinished(IScannerEvents_ScanInitFinishedEventHandler A_1)
+        public void add_ScanInitFinished(IScannerEvents_ScanInitFinishedEventHandler handler)
         {
             lock(this)
             {
@@ -195,12 +195,12 @@ namespace RendaVan {
                 int dwCookie = 0;
                 m_ConnectionPoint.Advise(tempSinkHelper, out dwCookie);
                 tempSinkHelper.m_dwCookie = dwCookie;
-                tempSinkHelper.m_ScanInitFinishedDelegate = A_1;
+                tempSinkHelper.m_ScanInitFinishedDelegate = handler;
                 m_aEventSinkHelpers.Add(tempSinkHelper);
             }
         }
 
-        public void remove_ScanInitFinished(IScannerEvents_ScanInitFinishedEventHandler A_1)
+        public void remove_ScanInitFinished(IScannerEvents_ScanInitFinishedEventHandler handler)
         {
             lock(this)
             {
@@ -211,7 +211,7 @@ namespace RendaVan {
                     do
                     {
                         IScannerEvents_SinkHelper tempSinkHelper = ((IScannerEvents_SinkHelper)(m_aEventSinkHelpers[index]));
-                        if(tempSinkHelper.m_ScanInitFinishedDelegate != null && tempSinkHelper.m_ScanInitFinishedDelegate.Equals(A_1))
+                        if(tempSinkHelper.m_ScanInitFinishedDelegate != null && tempSinkHelper.m_ScanInitFinishedDelegate.Equals(handler))
                         {
                             m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
@@ -233,9 +233,9 @@ namespace RendaVan {
         /// The cast fails here if the object does not expose connection points. No connection is
         /// made until a handler is added.
         /// </summary>
-        public IScannerEvents_EventProvider(Object A_1)
+        public IScannerEvents_EventProvider(Object connectionPointContainer)
         {
-            m_ConnectionPointContainer = (UCOMIConnectionPointContainer)A_1;
+            m_ConnectionPointContainer = (UCOMIConnectionPointContainer)connectionPointContainer;
         }
 
         public void Dispose()

@@ -65,7 +65,7 @@ namespace RendaVan {
         /// <summary>
         /// Wird ausgelöst, wenn der Einlesevorgang abgeschlossen wurde und alle erkannten Objekte zur Verfügung stehen
         /// </summary>
-        public void add_ScanWizardFinished(IScannersEvents_ScanWizardFinishedEventHandler eventSink)
+        public void add_ScanWizardFinished(IScannersEvents_ScanWizardFinishedEventHandler handler)
         {
             // Every add and remove method of this provider locks on the provider itself. Changes
             // to the shared list and connection point therefore never interleave, across all event
@@ -91,7 +91,7 @@ namespace RendaVan {
                 eventSinkHelper.m_dwCookie = cookie;
                 // The helper's delegate is still null between Advise and this line, so an event
                 // fired in that gap is ignored.
-                eventSinkHelper.m_ScanWizardFinishedDelegate = eventSink;
+                eventSinkHelper.m_ScanWizardFinishedDelegate = handler;
                 // The list keeps a reference to every advised helper until its remove.
                 this.m_aEventSinkHelpers.Add(eventSinkHelper);
             }
@@ -103,7 +103,7 @@ namespace RendaVan {
         /// <summary>
         /// Wird ausgelöst, wenn der Einlesevorgang abgeschlossen wurde und alle erkannten Objekte zur Verfügung stehen
         /// </summary>
-        public void remove_ScanWizardFinished(IScannersEvents_ScanWizardFinishedEventHandler eventSink)
+        public void remove_ScanWizardFinished(IScannersEvents_ScanWizardFinishedEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try {
@@ -123,7 +123,7 @@ namespace RendaVan {
                             // matches, so one call detaches at most one subscription. Helpers made
                             // for other events have a null delegate here and are skipped.
                             if (((eventSinkHelper.m_ScanWizardFinishedDelegate != null) 
-                                        && ((System.Convert.ToBoolean((eventSinkHelper.m_ScanWizardFinishedDelegate.Equals(eventSink) ? -1 : 0)) != false) 
+                                        && ((System.Convert.ToBoolean((eventSinkHelper.m_ScanWizardFinishedDelegate.Equals(handler) ? -1 : 0)) != false) 
                                         || (System.Convert.ToBoolean((eventSinkHelper.m_ScanWizardFinishedDelegate == null) ? -1 : 0)) != false)))
                             {
                                 // The helper leaves the list before Unadvise runs. If Unadvise
@@ -161,7 +161,7 @@ namespace RendaVan {
         /// <summary>
         /// Wenn die Einstellungen durch GarsavikSys geladen sind
         /// </summary>
-        public void add_SettingsLoaded(IScannersEvents_SettingsLoadedEventHandler eventSink)
+        public void add_SettingsLoaded(IScannersEvents_SettingsLoadedEventHandler handler)
         {
             // Uses the same lock, list and connection point as ScanWizardFinished. Only the
             // delegate field on the helper differs.
@@ -175,7 +175,7 @@ namespace RendaVan {
                 int cookie = 0;
                 this.m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
                 eventSinkHelper.m_dwCookie = cookie;
-                eventSinkHelper.m_SettingsLoadedDelegate = eventSink;
+                eventSinkHelper.m_SettingsLoadedDelegate = handler;
                 this.m_aEventSinkHelpers.Add(eventSinkHelper);
             }
             finally {
@@ -186,7 +186,7 @@ namespace RendaVan {
         /// <summary>
         /// Wenn die Einstellungen durch GarsavikSys geladen sind
         /// </summary>
-        public void remove_SettingsLoaded(IScannersEvents_SettingsLoadedEventHandler eventSink)
+        public void remove_SettingsLoaded(IScannersEvents_SettingsLoadedEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try {
@@ -203,7 +203,7 @@ namespace RendaVan {
                             // Matches the first helper whose SettingsLoaded delegate equals the
                             // sink.
                             if (((eventSinkHelper.m_SettingsLoadedDelegate != null) 
-                                        && ((System.Convert.ToBoolean((eventSinkHelper.m_SettingsLoadedDelegate.Equals(eventSink) ? -1 : 0)) != false) 
+                                        && ((System.Convert.ToBoolean((eventSinkHelper.m_SettingsLoadedDelegate.Equals(handler) ? -1 : 0)) != false) 
                                         || (System.Convert.ToBoolean((eventSinkHelper.m_SettingsLoadedDelegate == null) ? -1 : 0)) != false)))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(eventIndex);
@@ -232,7 +232,7 @@ namespace RendaVan {
         /// <summary>
         /// Wird aufgerufen, wenn sich der Zustand implizit durch Bewegung der Prüflinge ändert
         /// </summary>
-        public void add_SelectionChanged(IScannersEvents_SelectionChangedEventHandler eventSink)
+        public void add_SelectionChanged(IScannersEvents_SelectionChangedEventHandler handler)
         {
             // One more event type on the same shared connection point. Each add performs its own
             // Advise.
@@ -246,7 +246,7 @@ namespace RendaVan {
                 int cookie = 0;
                 this.m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
                 eventSinkHelper.m_dwCookie = cookie;
-                eventSinkHelper.m_SelectionChangedDelegate = eventSink;
+                eventSinkHelper.m_SelectionChangedDelegate = handler;
                 this.m_aEventSinkHelpers.Add(eventSinkHelper);
             }
             finally {
@@ -257,7 +257,7 @@ namespace RendaVan {
         /// <summary>
         /// Wird aufgerufen, wenn sich der Zustand implizit durch Bewegung der Prüflinge ändert
         /// </summary>
-        public void remove_SelectionChanged(IScannersEvents_SelectionChangedEventHandler eventSink)
+        public void remove_SelectionChanged(IScannersEvents_SelectionChangedEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try {
@@ -272,7 +272,7 @@ namespace RendaVan {
                             // Matches the first helper whose SelectionChanged delegate equals the
                             // sink.
                             if (((eventSinkHelper.m_SelectionChangedDelegate != null) 
-                                        && ((System.Convert.ToBoolean((eventSinkHelper.m_SelectionChangedDelegate.Equals(eventSink) ? -1 : 0)) != false) 
+                                        && ((System.Convert.ToBoolean((eventSinkHelper.m_SelectionChangedDelegate.Equals(handler) ? -1 : 0)) != false) 
                                         || (System.Convert.ToBoolean((eventSinkHelper.m_SelectionChangedDelegate == null) ? -1 : 0)) != false)))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(eventIndex);
@@ -474,7 +474,7 @@ namespace RendaVan {
         /// <summary>
         /// Wird nachdem Scannen gefeuert
         /// </summary>
-        public void add_ScanInitFinished(DScannerEvents_ScanInitFinishedEventHandler eventSink)
+        public void add_ScanInitFinished(DScannerEvents_ScanInitFinishedEventHandler handler)
         {
             // One lock per provider instance serializes all four DScannerEvents adds and removes.
             System.Threading.Monitor.Enter(this);
@@ -488,7 +488,7 @@ namespace RendaVan {
                 // The cookie comes only from this Advise call, and each subscription has its own.
                 this.m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
                 eventSinkHelper.m_dwCookie = cookie;
-                eventSinkHelper.m_ScanInitFinishedDelegate = eventSink;
+                eventSinkHelper.m_ScanInitFinishedDelegate = handler;
                 this.m_aEventSinkHelpers.Add(eventSinkHelper);
             }
             finally {
@@ -499,7 +499,7 @@ namespace RendaVan {
         /// <summary>
         /// Wird nachdem Scannen gefeuert
         /// </summary>
-        public void remove_ScanInitFinished(DScannerEvents_ScanInitFinishedEventHandler eventSink)
+        public void remove_ScanInitFinished(DScannerEvents_ScanInitFinishedEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try {
@@ -515,7 +515,7 @@ namespace RendaVan {
                             // Matches the first helper whose ScanInitFinished delegate equals the
                             // sink, and detaches at most one per call.
                             if (((eventSinkHelper.m_ScanInitFinishedDelegate != null) 
-                                        && ((System.Convert.ToBoolean((eventSinkHelper.m_ScanInitFinishedDelegate.Equals(eventSink) ? -1 : 0)) != false) 
+                                        && ((System.Convert.ToBoolean((eventSinkHelper.m_ScanInitFinishedDelegate.Equals(handler) ? -1 : 0)) != false) 
                                         || (System.Convert.ToBoolean((eventSinkHelper.m_ScanInitFinishedDelegate == null) ? -1 : 0)) != false)))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(eventIndex);
@@ -542,7 +542,7 @@ namespace RendaVan {
             }
         }
         
-        public void add_ScanFinished(DScannerEvents_ScanFinishedEventHandler eventSink)
+        public void add_ScanFinished(DScannerEvents_ScanFinishedEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try {
@@ -556,7 +556,7 @@ namespace RendaVan {
                 // released.
                 this.m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
                 eventSinkHelper.m_dwCookie = cookie;
-                eventSinkHelper.m_ScanFinishedDelegate = eventSink;
+                eventSinkHelper.m_ScanFinishedDelegate = handler;
                 this.m_aEventSinkHelpers.Add(eventSinkHelper);
             }
             finally {
@@ -564,7 +564,7 @@ namespace RendaVan {
             }
         }
         
-        public void remove_ScanFinished(DScannerEvents_ScanFinishedEventHandler eventSink)
+        public void remove_ScanFinished(DScannerEvents_ScanFinishedEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try {
@@ -579,7 +579,7 @@ namespace RendaVan {
                             // Matches the first helper whose ScanFinished delegate equals the
                             // sink.
                             if (((eventSinkHelper.m_ScanFinishedDelegate != null) 
-                                        && ((System.Convert.ToBoolean((eventSinkHelper.m_ScanFinishedDelegate.Equals(eventSink) ? -1 : 0)) != false) 
+                                        && ((System.Convert.ToBoolean((eventSinkHelper.m_ScanFinishedDelegate.Equals(handler) ? -1 : 0)) != false) 
                                         || (System.Convert.ToBoolean((eventSinkHelper.m_ScanFinishedDelegate == null) ? -1 : 0)) != false)))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(eventIndex);
@@ -603,7 +603,7 @@ namespace RendaVan {
             }
         }
         
-        public void add_ScanContinue(DScannerEvents_ScanContinueEventHandler eventSink)
+        public void add_ScanContinue(DScannerEvents_ScanContinueEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try {
@@ -617,7 +617,7 @@ namespace RendaVan {
                 eventSinkHelper.m_dwCookie = cookie;
                 // The helper's ScanContinue callback only forwards the ref flag. With this
                 // delegate unset, the engine's value comes back unchanged.
-                eventSinkHelper.m_ScanContinueDelegate = eventSink;
+                eventSinkHelper.m_ScanContinueDelegate = handler;
                 this.m_aEventSinkHelpers.Add(eventSinkHelper);
             }
             finally {
@@ -625,7 +625,7 @@ namespace RendaVan {
             }
         }
         
-        public void remove_ScanContinue(DScannerEvents_ScanContinueEventHandler eventSink)
+        public void remove_ScanContinue(DScannerEvents_ScanContinueEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try {
@@ -640,7 +640,7 @@ namespace RendaVan {
                             // Matches the first helper whose ScanContinue delegate equals the
                             // sink.
                             if (((eventSinkHelper.m_ScanContinueDelegate != null) 
-                                        && ((System.Convert.ToBoolean((eventSinkHelper.m_ScanContinueDelegate.Equals(eventSink) ? -1 : 0)) != false) 
+                                        && ((System.Convert.ToBoolean((eventSinkHelper.m_ScanContinueDelegate.Equals(handler) ? -1 : 0)) != false) 
                                         || (System.Convert.ToBoolean((eventSinkHelper.m_ScanContinueDelegate == null) ? -1 : 0)) != false)))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(eventIndex);
@@ -667,7 +667,7 @@ namespace RendaVan {
         /// <summary>
         /// Wird aufgerufen, wenn sich der Ausführungszustand geändert hat
         /// </summary>
-        public void add_ScanProgress(DScannerEvents_ScanProgressEventHandler eventSink)
+        public void add_ScanProgress(DScannerEvents_ScanProgressEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try {
@@ -679,7 +679,7 @@ namespace RendaVan {
                 int cookie = 0;
                 this.m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
                 eventSinkHelper.m_dwCookie = cookie;
-                eventSinkHelper.m_ScanProgressDelegate = eventSink;
+                eventSinkHelper.m_ScanProgressDelegate = handler;
                 this.m_aEventSinkHelpers.Add(eventSinkHelper);
             }
             finally {
@@ -690,7 +690,7 @@ namespace RendaVan {
         /// <summary>
         /// Wird aufgerufen, wenn sich der Ausführungszustand geändert hat
         /// </summary>
-        public void remove_ScanProgress(DScannerEvents_ScanProgressEventHandler eventSink)
+        public void remove_ScanProgress(DScannerEvents_ScanProgressEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try {
@@ -705,7 +705,7 @@ namespace RendaVan {
                             // Matches the first helper whose ScanProgress delegate equals the
                             // sink.
                             if (((eventSinkHelper.m_ScanProgressDelegate != null) 
-                                        && ((System.Convert.ToBoolean((eventSinkHelper.m_ScanProgressDelegate.Equals(eventSink) ? -1 : 0)) != false) 
+                                        && ((System.Convert.ToBoolean((eventSinkHelper.m_ScanProgressDelegate.Equals(handler) ? -1 : 0)) != false) 
                                         || (System.Convert.ToBoolean((eventSinkHelper.m_ScanProgressDelegate == null) ? -1 : 0)) != false)))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(eventIndex);
@@ -891,7 +891,7 @@ namespace RendaVan {
         /// <summary>
         /// Wird nachdem Scannen gefeuert
         /// </summary>
-        public void add_ScanInitFinished(IScannerEvents_ScanInitFinishedEventHandler eventSink)
+        public void add_ScanInitFinished(IScannerEvents_ScanInitFinishedEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try {
@@ -905,7 +905,7 @@ namespace RendaVan {
                 int cookie = 0;
                 this.m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
                 eventSinkHelper.m_dwCookie = cookie;
-                eventSinkHelper.m_ScanInitFinishedDelegate = eventSink;
+                eventSinkHelper.m_ScanInitFinishedDelegate = handler;
                 this.m_aEventSinkHelpers.Add(eventSinkHelper);
             }
             finally {
@@ -916,7 +916,7 @@ namespace RendaVan {
         /// <summary>
         /// Wird nachdem Scannen gefeuert
         /// </summary>
-        public void remove_ScanInitFinished(IScannerEvents_ScanInitFinishedEventHandler eventSink)
+        public void remove_ScanInitFinished(IScannerEvents_ScanInitFinishedEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try {
@@ -931,7 +931,7 @@ namespace RendaVan {
                             // Matches the first helper whose ScanInitFinished delegate equals the
                             // sink.
                             if (((eventSinkHelper.m_ScanInitFinishedDelegate != null) 
-                                        && ((System.Convert.ToBoolean((eventSinkHelper.m_ScanInitFinishedDelegate.Equals(eventSink) ? -1 : 0)) != false) 
+                                        && ((System.Convert.ToBoolean((eventSinkHelper.m_ScanInitFinishedDelegate.Equals(handler) ? -1 : 0)) != false) 
                                         || (System.Convert.ToBoolean((eventSinkHelper.m_ScanInitFinishedDelegate == null) ? -1 : 0)) != false)))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(eventIndex);
@@ -957,7 +957,7 @@ namespace RendaVan {
             }
         }
         
-        public void add_ScanFinished(IScannerEvents_ScanFinishedEventHandler eventSink)
+        public void add_ScanFinished(IScannerEvents_ScanFinishedEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try {
@@ -969,7 +969,7 @@ namespace RendaVan {
                 int cookie = 0;
                 this.m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
                 eventSinkHelper.m_dwCookie = cookie;
-                eventSinkHelper.m_ScanFinishedDelegate = eventSink;
+                eventSinkHelper.m_ScanFinishedDelegate = handler;
                 this.m_aEventSinkHelpers.Add(eventSinkHelper);
             }
             finally {
@@ -977,7 +977,7 @@ namespace RendaVan {
             }
         }
         
-        public void remove_ScanFinished(IScannerEvents_ScanFinishedEventHandler eventSink)
+        public void remove_ScanFinished(IScannerEvents_ScanFinishedEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try {
@@ -992,7 +992,7 @@ namespace RendaVan {
                             // Matches the first helper whose ScanFinished delegate equals the
                             // sink.
                             if (((eventSinkHelper.m_ScanFinishedDelegate != null) 
-                                        && ((System.Convert.ToBoolean((eventSinkHelper.m_ScanFinishedDelegate.Equals(eventSink) ? -1 : 0)) != false) 
+                                        && ((System.Convert.ToBoolean((eventSinkHelper.m_ScanFinishedDelegate.Equals(handler) ? -1 : 0)) != false) 
                                         || (System.Convert.ToBoolean((eventSinkHelper.m_ScanFinishedDelegate == null) ? -1 : 0)) != false)))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(eventIndex);
@@ -1016,7 +1016,7 @@ namespace RendaVan {
             }
         }
         
-        public void add_ScanContinue(IScannerEvents_ScanContinueEventHandler eventSink)
+        public void add_ScanContinue(IScannerEvents_ScanContinueEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try {
@@ -1028,7 +1028,7 @@ namespace RendaVan {
                 int cookie = 0;
                 this.m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
                 eventSinkHelper.m_dwCookie = cookie;
-                eventSinkHelper.m_ScanContinueDelegate = eventSink;
+                eventSinkHelper.m_ScanContinueDelegate = handler;
                 this.m_aEventSinkHelpers.Add(eventSinkHelper);
             }
             finally {
@@ -1036,7 +1036,7 @@ namespace RendaVan {
             }
         }
         
-        public void remove_ScanContinue(IScannerEvents_ScanContinueEventHandler eventSink)
+        public void remove_ScanContinue(IScannerEvents_ScanContinueEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try {
@@ -1051,7 +1051,7 @@ namespace RendaVan {
                             // Matches the first helper whose ScanContinue delegate equals the
                             // sink.
                             if (((eventSinkHelper.m_ScanContinueDelegate != null) 
-                                        && ((System.Convert.ToBoolean((eventSinkHelper.m_ScanContinueDelegate.Equals(eventSink) ? -1 : 0)) != false) 
+                                        && ((System.Convert.ToBoolean((eventSinkHelper.m_ScanContinueDelegate.Equals(handler) ? -1 : 0)) != false) 
                                         || (System.Convert.ToBoolean((eventSinkHelper.m_ScanContinueDelegate == null) ? -1 : 0)) != false)))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(eventIndex);
@@ -1078,7 +1078,7 @@ namespace RendaVan {
         /// <summary>
         /// Wird aufgerufen, wenn sich der Ausführungszustand geändert hat
         /// </summary>
-        public void add_ScanProgress(IScannerEvents_ScanProgressEventHandler eventSink)
+        public void add_ScanProgress(IScannerEvents_ScanProgressEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try {
@@ -1090,7 +1090,7 @@ namespace RendaVan {
                 int cookie = 0;
                 this.m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
                 eventSinkHelper.m_dwCookie = cookie;
-                eventSinkHelper.m_ScanProgressDelegate = eventSink;
+                eventSinkHelper.m_ScanProgressDelegate = handler;
                 this.m_aEventSinkHelpers.Add(eventSinkHelper);
             }
             finally {
@@ -1101,7 +1101,7 @@ namespace RendaVan {
         /// <summary>
         /// Wird aufgerufen, wenn sich der Ausführungszustand geändert hat
         /// </summary>
-        public void remove_ScanProgress(IScannerEvents_ScanProgressEventHandler eventSink)
+        public void remove_ScanProgress(IScannerEvents_ScanProgressEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try {
@@ -1116,7 +1116,7 @@ namespace RendaVan {
                             // Matches the first helper whose ScanProgress delegate equals the
                             // sink.
                             if (((eventSinkHelper.m_ScanProgressDelegate != null) 
-                                        && ((System.Convert.ToBoolean((eventSinkHelper.m_ScanProgressDelegate.Equals(eventSink) ? -1 : 0)) != false) 
+                                        && ((System.Convert.ToBoolean((eventSinkHelper.m_ScanProgressDelegate.Equals(handler) ? -1 : 0)) != false) 
                                         || (System.Convert.ToBoolean((eventSinkHelper.m_ScanProgressDelegate == null) ? -1 : 0)) != false)))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(eventIndex);

@@ -88,7 +88,7 @@ namespace RendaVan
             return;
         }
 
-        public void add_LanguageChanged(DRecognitionLanguagesEvents_LanguageChangedEventHandler h)
+        public void add_LanguageChanged(DRecognitionLanguagesEvents_LanguageChangedEventHandler handler)
         {
             // Add and remove lock the provider so Init, Advise and teardown of the shared
             // connection point and sink list cannot interleave between threads.
@@ -110,13 +110,13 @@ namespace RendaVan
                 m_ConnectionPoint.Advise(tmpSinkHelper, out dwCookie);
                 // The cookie is what Unadvise needs later to break this particular connection.
                 tmpSinkHelper.m_dwCookie = dwCookie;
-                tmpSinkHelper.m_LanguageChangedDelegate = h;
+                tmpSinkHelper.m_LanguageChangedDelegate = handler;
                 m_aEventSinkHelpers.Add(tmpSinkHelper);
             }
             return;
         }
 
-        public void remove_LanguageChanged(DRecognitionLanguagesEvents_LanguageChangedEventHandler h)
+        public void remove_LanguageChanged(DRecognitionLanguagesEvents_LanguageChangedEventHandler handler)
         {
             lock (this)
             {
@@ -131,7 +131,7 @@ namespace RendaVan
                         // Delegate Equals compares target and method, so a separately built
                         // delegate for the same method and instance matches. A handler that was
                         // never added matches nothing, and the call does nothing.
-                        if (tmpSink.m_LanguageChangedDelegate != null && tmpSink.m_LanguageChangedDelegate.Equals(h))
+                        if (tmpSink.m_LanguageChangedDelegate != null && tmpSink.m_LanguageChangedDelegate.Equals(handler))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(tmpSink.m_dwCookie);
@@ -249,7 +249,7 @@ namespace RendaVan
             return;
         }
 
-        public void add_LanguageChanged(IRecognitionLanguagesEvents_LanguageChangedEventHandler h)
+        public void add_LanguageChanged(IRecognitionLanguagesEvents_LanguageChangedEventHandler handler)
         {
             lock (this)
             {
@@ -263,13 +263,13 @@ namespace RendaVan
                 // delegate and is dropped.
                 m_ConnectionPoint.Advise(tmpSinkHelper, out dwCookie);
                 tmpSinkHelper.m_dwCookie = dwCookie;
-                tmpSinkHelper.m_LanguageChangedDelegate = h;
+                tmpSinkHelper.m_LanguageChangedDelegate = handler;
                 m_aEventSinkHelpers.Add(tmpSinkHelper);
             }
             return;
         }
 
-        public void remove_LanguageChanged(IRecognitionLanguagesEvents_LanguageChangedEventHandler h)
+        public void remove_LanguageChanged(IRecognitionLanguagesEvents_LanguageChangedEventHandler handler)
         {
             lock (this)
             {
@@ -279,7 +279,7 @@ namespace RendaVan
                     for (System.Int32 i = 0; i < cnt; i++)
                     {
                         IRecognitionLanguagesEvents_SinkHelper tmpSink = ((IRecognitionLanguagesEvents_SinkHelper)(m_aEventSinkHelpers[i]));
-                        if (tmpSink.m_LanguageChangedDelegate != null && tmpSink.m_LanguageChangedDelegate.Equals(h))
+                        if (tmpSink.m_LanguageChangedDelegate != null && tmpSink.m_LanguageChangedDelegate.Equals(handler))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(tmpSink.m_dwCookie);
@@ -594,7 +594,7 @@ namespace RendaVan
             return;
         }
 
-        public void add_PageStateChanged(DPagesEvents_PageStateChangedEventHandler h)
+        public void add_PageStateChanged(DPagesEvents_PageStateChangedEventHandler handler)
         {
             lock (this)
             {
@@ -607,13 +607,13 @@ namespace RendaVan
                 m_ConnectionPoint.Advise(tmpSinkHelper, out dwCookie);
                 tmpSinkHelper.m_dwCookie = dwCookie;
                 // Only this field is set, so this sink forwards only PageStateChanged.
-                tmpSinkHelper.m_PageStateChangedDelegate = h;
+                tmpSinkHelper.m_PageStateChangedDelegate = handler;
                 m_aEventSinkHelpers.Add(tmpSinkHelper);
             }
             return;
         }
 
-        public void remove_PageStateChanged(DPagesEvents_PageStateChangedEventHandler h)
+        public void remove_PageStateChanged(DPagesEvents_PageStateChangedEventHandler handler)
         {
             lock (this)
             {
@@ -626,7 +626,7 @@ namespace RendaVan
                         // All ten events share one sink list, but only sinks created by
                         // add_PageStateChanged have this field set. Sinks for other events are
                         // skipped.
-                        if (tmpSink.m_PageStateChangedDelegate != null && tmpSink.m_PageStateChangedDelegate.Equals(h))
+                        if (tmpSink.m_PageStateChangedDelegate != null && tmpSink.m_PageStateChangedDelegate.Equals(handler))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(tmpSink.m_dwCookie);
@@ -647,7 +647,7 @@ namespace RendaVan
             return;
         }
 
-        public void add_ActivePageChanged(DPagesEvents_ActivePageChangedEventHandler h)
+        public void add_ActivePageChanged(DPagesEvents_ActivePageChangedEventHandler handler)
         {
             lock (this)
             {
@@ -660,13 +660,13 @@ namespace RendaVan
                 m_ConnectionPoint.Advise(tmpSinkHelper, out dwCookie);
                 tmpSinkHelper.m_dwCookie = dwCookie;
                 // Only this field is set, so this sink forwards only ActivePageChanged.
-                tmpSinkHelper.m_ActivePageChangedDelegate = h;
+                tmpSinkHelper.m_ActivePageChangedDelegate = handler;
                 m_aEventSinkHelpers.Add(tmpSinkHelper);
             }
             return;
         }
 
-        public void remove_ActivePageChanged(DPagesEvents_ActivePageChangedEventHandler h)
+        public void remove_ActivePageChanged(DPagesEvents_ActivePageChangedEventHandler handler)
         {
             lock (this)
             {
@@ -678,7 +678,7 @@ namespace RendaVan
                         DPagesEvents_SinkHelper tmpSink = ((DPagesEvents_SinkHelper)(m_aEventSinkHelpers[i]));
                         // Matches only sinks made by add_ActivePageChanged; the others leave this
                         // field null.
-                        if (tmpSink.m_ActivePageChangedDelegate != null && tmpSink.m_ActivePageChangedDelegate.Equals(h))
+                        if (tmpSink.m_ActivePageChangedDelegate != null && tmpSink.m_ActivePageChangedDelegate.Equals(handler))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(tmpSink.m_dwCookie);
@@ -696,7 +696,7 @@ namespace RendaVan
             return;
         }
 
-        public void add_StatisticsChanged(DPagesEvents_StatisticsChangedEventHandler h)
+        public void add_StatisticsChanged(DPagesEvents_StatisticsChangedEventHandler handler)
         {
             lock (this)
             {
@@ -709,13 +709,13 @@ namespace RendaVan
                 m_ConnectionPoint.Advise(tmpSinkHelper, out dwCookie);
                 tmpSinkHelper.m_dwCookie = dwCookie;
                 // Only this field is set, so this sink forwards only StatisticsChanged.
-                tmpSinkHelper.m_StatisticsChangedDelegate = h;
+                tmpSinkHelper.m_StatisticsChangedDelegate = handler;
                 m_aEventSinkHelpers.Add(tmpSinkHelper);
             }
             return;
         }
 
-        public void remove_StatisticsChanged(DPagesEvents_StatisticsChangedEventHandler h)
+        public void remove_StatisticsChanged(DPagesEvents_StatisticsChangedEventHandler handler)
         {
             lock (this)
             {
@@ -726,7 +726,7 @@ namespace RendaVan
                     {
                         DPagesEvents_SinkHelper tmpSink = ((DPagesEvents_SinkHelper)(m_aEventSinkHelpers[i]));
                         // Matches only sinks made by add_StatisticsChanged.
-                        if (tmpSink.m_StatisticsChangedDelegate != null && tmpSink.m_StatisticsChangedDelegate.Equals(h))
+                        if (tmpSink.m_StatisticsChangedDelegate != null && tmpSink.m_StatisticsChangedDelegate.Equals(handler))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(tmpSink.m_dwCookie);
@@ -744,7 +744,7 @@ namespace RendaVan
             return;
         }
 
-        public void add_PageInserted(DPagesEvents_PageInsertedEventHandler h)
+        public void add_PageInserted(DPagesEvents_PageInsertedEventHandler handler)
         {
             lock (this)
             {
@@ -757,13 +757,13 @@ namespace RendaVan
                 m_ConnectionPoint.Advise(tmpSinkHelper, out dwCookie);
                 tmpSinkHelper.m_dwCookie = dwCookie;
                 // Only this field is set, so this sink forwards only PageInserted.
-                tmpSinkHelper.m_PageInsertedDelegate = h;
+                tmpSinkHelper.m_PageInsertedDelegate = handler;
                 m_aEventSinkHelpers.Add(tmpSinkHelper);
             }
             return;
         }
 
-        public void remove_PageInserted(DPagesEvents_PageInsertedEventHandler h)
+        public void remove_PageInserted(DPagesEvents_PageInsertedEventHandler handler)
         {
             lock (this)
             {
@@ -774,7 +774,7 @@ namespace RendaVan
                     {
                         DPagesEvents_SinkHelper tmpSink = ((DPagesEvents_SinkHelper)(m_aEventSinkHelpers[i]));
                         // Matches only sinks made by add_PageInserted.
-                        if (tmpSink.m_PageInsertedDelegate != null && tmpSink.m_PageInsertedDelegate.Equals(h))
+                        if (tmpSink.m_PageInsertedDelegate != null && tmpSink.m_PageInsertedDelegate.Equals(handler))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(tmpSink.m_dwCookie);
@@ -792,7 +792,7 @@ namespace RendaVan
             return;
         }
 
-        public void add_PageRemoved(DPagesEvents_PageRemovedEventHandler h)
+        public void add_PageRemoved(DPagesEvents_PageRemovedEventHandler handler)
         {
             lock (this)
             {
@@ -805,13 +805,13 @@ namespace RendaVan
                 m_ConnectionPoint.Advise(tmpSinkHelper, out dwCookie);
                 tmpSinkHelper.m_dwCookie = dwCookie;
                 // Only this field is set, so this sink forwards only PageRemoved.
-                tmpSinkHelper.m_PageRemovedDelegate = h;
+                tmpSinkHelper.m_PageRemovedDelegate = handler;
                 m_aEventSinkHelpers.Add(tmpSinkHelper);
             }
             return;
         }
 
-        public void remove_PageRemoved(DPagesEvents_PageRemovedEventHandler h)
+        public void remove_PageRemoved(DPagesEvents_PageRemovedEventHandler handler)
         {
             lock (this)
             {
@@ -822,7 +822,7 @@ namespace RendaVan
                     {
                         DPagesEvents_SinkHelper tmpSink = ((DPagesEvents_SinkHelper)(m_aEventSinkHelpers[i]));
                         // Matches only sinks made by add_PageRemoved.
-                        if (tmpSink.m_PageRemovedDelegate != null && tmpSink.m_PageRemovedDelegate.Equals(h))
+                        if (tmpSink.m_PageRemovedDelegate != null && tmpSink.m_PageRemovedDelegate.Equals(handler))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(tmpSink.m_dwCookie);
@@ -840,7 +840,7 @@ namespace RendaVan
             return;
         }
 
-        public void add_PagesRemoved(DPagesEvents_PagesRemovedEventHandler h)
+        public void add_PagesRemoved(DPagesEvents_PagesRemovedEventHandler handler)
         {
             lock (this)
             {
@@ -853,13 +853,13 @@ namespace RendaVan
                 m_ConnectionPoint.Advise(tmpSinkHelper, out dwCookie);
                 tmpSinkHelper.m_dwCookie = dwCookie;
                 // Only this field is set, so this sink forwards only PagesRemoved.
-                tmpSinkHelper.m_PagesRemovedDelegate = h;
+                tmpSinkHelper.m_PagesRemovedDelegate = handler;
                 m_aEventSinkHelpers.Add(tmpSinkHelper);
             }
             return;
         }
 
-        public void remove_PagesRemoved(DPagesEvents_PagesRemovedEventHandler h)
+        public void remove_PagesRemoved(DPagesEvents_PagesRemovedEventHandler handler)
         {
             lock (this)
             {
@@ -870,7 +870,7 @@ namespace RendaVan
                     {
                         DPagesEvents_SinkHelper tmpSink = ((DPagesEvents_SinkHelper)(m_aEventSinkHelpers[i]));
                         // Matches only sinks made by add_PagesRemoved.
-                        if (tmpSink.m_PagesRemovedDelegate != null && tmpSink.m_PagesRemovedDelegate.Equals(h))
+                        if (tmpSink.m_PagesRemovedDelegate != null && tmpSink.m_PagesRemovedDelegate.Equals(handler))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(tmpSink.m_dwCookie);
@@ -888,7 +888,7 @@ namespace RendaVan
             return;
         }
 
-        public void add_PageMoved(DPagesEvents_PageMovedEventHandler h)
+        public void add_PageMoved(DPagesEvents_PageMovedEventHandler handler)
         {
             lock (this)
             {
@@ -901,13 +901,13 @@ namespace RendaVan
                 m_ConnectionPoint.Advise(tmpSinkHelper, out dwCookie);
                 tmpSinkHelper.m_dwCookie = dwCookie;
                 // Only this field is set, so this sink forwards only PageMoved.
-                tmpSinkHelper.m_PageMovedDelegate = h;
+                tmpSinkHelper.m_PageMovedDelegate = handler;
                 m_aEventSinkHelpers.Add(tmpSinkHelper);
             }
             return;
         }
 
-        public void remove_PageMoved(DPagesEvents_PageMovedEventHandler h)
+        public void remove_PageMoved(DPagesEvents_PageMovedEventHandler handler)
         {
             lock (this)
             {
@@ -918,7 +918,7 @@ namespace RendaVan
                     {
                         DPagesEvents_SinkHelper tmpSink = ((DPagesEvents_SinkHelper)(m_aEventSinkHelpers[i]));
                         // Matches only sinks made by add_PageMoved.
-                        if (tmpSink.m_PageMovedDelegate != null && tmpSink.m_PageMovedDelegate.Equals(h))
+                        if (tmpSink.m_PageMovedDelegate != null && tmpSink.m_PageMovedDelegate.Equals(handler))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(tmpSink.m_dwCookie);
@@ -936,7 +936,7 @@ namespace RendaVan
             return;
         }
 
-        public void add_PagesMoved(DPagesEvents_PagesMovedEventHandler h)
+        public void add_PagesMoved(DPagesEvents_PagesMovedEventHandler handler)
         {
             lock (this)
             {
@@ -949,13 +949,13 @@ namespace RendaVan
                 m_ConnectionPoint.Advise(tmpSinkHelper, out dwCookie);
                 tmpSinkHelper.m_dwCookie = dwCookie;
                 // Only this field is set, so this sink forwards only PagesMoved.
-                tmpSinkHelper.m_PagesMovedDelegate = h;
+                tmpSinkHelper.m_PagesMovedDelegate = handler;
                 m_aEventSinkHelpers.Add(tmpSinkHelper);
             }
             return;
         }
 
-        public void remove_PagesMoved(DPagesEvents_PagesMovedEventHandler h)
+        public void remove_PagesMoved(DPagesEvents_PagesMovedEventHandler handler)
         {
             lock (this)
             {
@@ -966,7 +966,7 @@ namespace RendaVan
                     {
                         DPagesEvents_SinkHelper tmpSink = ((DPagesEvents_SinkHelper)(m_aEventSinkHelpers[i]));
                         // Matches only sinks made by add_PagesMoved.
-                        if (tmpSink.m_PagesMovedDelegate != null && tmpSink.m_PagesMovedDelegate.Equals(h))
+                        if (tmpSink.m_PagesMovedDelegate != null && tmpSink.m_PagesMovedDelegate.Equals(handler))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(tmpSink.m_dwCookie);
@@ -984,7 +984,7 @@ namespace RendaVan
             return;
         }
 
-        public void add_ImageChanged(DPagesEvents_ImageChangedEventHandler h)
+        public void add_ImageChanged(DPagesEvents_ImageChangedEventHandler handler)
         {
             lock (this)
             {
@@ -997,13 +997,13 @@ namespace RendaVan
                 m_ConnectionPoint.Advise(tmpSinkHelper, out dwCookie);
                 tmpSinkHelper.m_dwCookie = dwCookie;
                 // Only this field is set, so this sink forwards only ImageChanged.
-                tmpSinkHelper.m_ImageChangedDelegate = h;
+                tmpSinkHelper.m_ImageChangedDelegate = handler;
                 m_aEventSinkHelpers.Add(tmpSinkHelper);
             }
             return;
         }
 
-        public void remove_ImageChanged(DPagesEvents_ImageChangedEventHandler h)
+        public void remove_ImageChanged(DPagesEvents_ImageChangedEventHandler handler)
         {
             lock (this)
             {
@@ -1014,7 +1014,7 @@ namespace RendaVan
                     {
                         DPagesEvents_SinkHelper tmpSink = ((DPagesEvents_SinkHelper)(m_aEventSinkHelpers[i]));
                         // Matches only sinks made by add_ImageChanged.
-                        if (tmpSink.m_ImageChangedDelegate != null && tmpSink.m_ImageChangedDelegate.Equals(h))
+                        if (tmpSink.m_ImageChangedDelegate != null && tmpSink.m_ImageChangedDelegate.Equals(handler))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(tmpSink.m_dwCookie);
@@ -1032,7 +1032,7 @@ namespace RendaVan
             return;
         }
 
-        public void add_PagesReordered(DPagesEvents_PagesReorderedEventHandler h)
+        public void add_PagesReordered(DPagesEvents_PagesReorderedEventHandler handler)
         {
             lock (this)
             {
@@ -1045,13 +1045,13 @@ namespace RendaVan
                 m_ConnectionPoint.Advise(tmpSinkHelper, out dwCookie);
                 tmpSinkHelper.m_dwCookie = dwCookie;
                 // Only this field is set, so this sink forwards only PagesReordered.
-                tmpSinkHelper.m_PagesReorderedDelegate = h;
+                tmpSinkHelper.m_PagesReorderedDelegate = handler;
                 m_aEventSinkHelpers.Add(tmpSinkHelper);
             }
             return;
         }
 
-        public void remove_PagesReordered(DPagesEvents_PagesReorderedEventHandler h)
+        public void remove_PagesReordered(DPagesEvents_PagesReorderedEventHandler handler)
         {
             lock (this)
             {
@@ -1062,7 +1062,7 @@ namespace RendaVan
                     {
                         DPagesEvents_SinkHelper tmpSink = ((DPagesEvents_SinkHelper)(m_aEventSinkHelpers[i]));
                         // Matches only sinks made by add_PagesReordered.
-                        if (tmpSink.m_PagesReorderedDelegate != null && tmpSink.m_PagesReorderedDelegate.Equals(h))
+                        if (tmpSink.m_PagesReorderedDelegate != null && tmpSink.m_PagesReorderedDelegate.Equals(handler))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(tmpSink.m_dwCookie);

@@ -91,21 +91,21 @@ namespace RendaVan {
                     [System.Runtime.InteropServices.OptionalAttribute()] [System.Runtime.InteropServices.DefaultParameterValueAttribute("0")] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] out string Name);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        public virtual extern void add_Help(DEngineEvents_HelpEventHandler A_1);
+        public virtual extern void add_Help(DEngineEvents_HelpEventHandler handler);
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        public virtual extern void remove_Help(DEngineEvents_HelpEventHandler A_1);
+        public virtual extern void remove_Help(DEngineEvents_HelpEventHandler handler);
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        public virtual extern void add_ModuleStateChange(DEngineEvents_ModuleStateChangeEventHandler A_1);
+        public virtual extern void add_ModuleStateChange(DEngineEvents_ModuleStateChangeEventHandler handler);
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        public virtual extern void remove_ModuleStateChange(DEngineEvents_ModuleStateChangeEventHandler A_1);
+        public virtual extern void remove_ModuleStateChange(DEngineEvents_ModuleStateChangeEventHandler handler);
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        public virtual extern void add_Help(IEngineEvents_HelpEventHandler A_1);
+        public virtual extern void add_Help(IEngineEvents_HelpEventHandler handler);
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        public virtual extern void remove_Help(IEngineEvents_HelpEventHandler A_1);
+        public virtual extern void remove_Help(IEngineEvents_HelpEventHandler handler);
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        public virtual extern void add_ModuleStateChange(IEngineEvents_ModuleStateChangeEventHandler A_1);
+        public virtual extern void add_ModuleStateChange(IEngineEvents_ModuleStateChangeEventHandler handler);
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        public virtual extern void remove_ModuleStateChange(IEngineEvents_ModuleStateChangeEventHandler A_1);
+        public virtual extern void remove_ModuleStateChange(IEngineEvents_ModuleStateChangeEventHandler handler);
     }
     
     /// <summary>

@@ -253,37 +253,37 @@ namespace RendaVan {
             [In, Optional, DefaultParameterValue(false)] bool Append);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_ScanInitFinished(DScannerEvents_ScanInitFinishedEventHandler A_1);
+        public virtual extern void add_ScanInitFinished(DScannerEvents_ScanInitFinishedEventHandler handler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_ScanInitFinished(DScannerEvents_ScanInitFinishedEventHandler A_1);
+        public virtual extern void remove_ScanInitFinished(DScannerEvents_ScanInitFinishedEventHandler handler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_ScanFinished(DScannerEvents_ScanFinishedEventHandler A_1);
+        public virtual extern void add_ScanFinished(DScannerEvents_ScanFinishedEventHandler handler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_ScanFinished(DScannerEvents_ScanFinishedEventHandler A_1);
+        public virtual extern void remove_ScanFinished(DScannerEvents_ScanFinishedEventHandler handler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_ScanContinue(DScannerEvents_ScanContinueEventHandler A_1);
+        public virtual extern void add_ScanContinue(DScannerEvents_ScanContinueEventHandler handler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_ScanContinue(DScannerEvents_ScanContinueEventHandler A_1);
+        public virtual extern void remove_ScanContinue(DScannerEvents_ScanContinueEventHandler handler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_ScanProgress(DScannerEvents_ScanProgressEventHandler A_1);
+        public virtual extern void add_ScanProgress(DScannerEvents_ScanProgressEventHandler handler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_ScanProgress(DScannerEvents_ScanProgressEventHandler A_1);
+        public virtual extern void remove_ScanProgress(DScannerEvents_ScanProgressEventHandler handler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_ScanInitFinished(IScannerEvents_ScanInitFinishedEventHandler A_1);
+        public virtual extern void add_ScanInitFinished(IScannerEvents_ScanInitFinishedEventHandler handler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_ScanInitFinished(IScannerEvents_ScanInitFinishedEventHandler A_1);
+        public virtual extern void remove_ScanInitFinished(IScannerEvents_ScanInitFinishedEventHandler handler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_ScanFinished(IScannerEvents_ScanFinishedEventHandler A_1);
+        public virtual extern void add_ScanFinished(IScannerEvents_ScanFinishedEventHandler handler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_ScanFinished(IScannerEvents_ScanFinishedEventHandler A_1);
+        public virtual extern void remove_ScanFinished(IScannerEvents_ScanFinishedEventHandler handler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_ScanContinue(IScannerEvents_ScanContinueEventHandler A_1);
+        public virtual extern void add_ScanContinue(IScannerEvents_ScanContinueEventHandler handler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_ScanContinue(IScannerEvents_ScanContinueEventHandler A_1);
+        public virtual extern void remove_ScanContinue(IScannerEvents_ScanContinueEventHandler handler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_ScanProgress(IScannerEvents_ScanProgressEventHandler A_1);
+        public virtual extern void add_ScanProgress(IScannerEvents_ScanProgressEventHandler handler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_ScanProgress(IScannerEvents_ScanProgressEventHandler A_1);
+        public virtual extern void remove_ScanProgress(IScannerEvents_ScanProgressEventHandler handler);
     }
 
 /// <summary>Provides access Scanner Collection</summary>
