@@ -27,73 +27,73 @@ namespace RendaVan
     /// </summary>
     public int m_dwCookie;
 
-    public void WorkflowError(RendaVan.Document A_1, int A_2, RendaVan.WFSEVERITY A_3, string A_4, string A_5, string A_6)
+    public void WorkflowError(RendaVan.Document Document, int EventID, RendaVan.WFSEVERITY Severity, string Step, string Object, string Description)
     {
       if (m_WorkflowErrorDelegate != null)
       {
-        m_WorkflowErrorDelegate(A_1, A_2, A_3, A_4, A_5, A_6);
+        m_WorkflowErrorDelegate(Document, EventID, Severity, Step, Object, Description);
         return;
       }
     }
 
-    public void AfterPageChange(RendaVan.Document A_1, int A_2, int A_3, int A_4)
+    public void AfterPageChange(RendaVan.Document Document, int EventID, int OldPage, int NewPage)
     {
       if (m_AfterPageChangeDelegate != null)
       {
-        m_AfterPageChangeDelegate(A_1, A_2, A_3, A_4);
+        m_AfterPageChangeDelegate(Document, EventID, OldPage, NewPage);
         return;
       }
     }
 
-    public void BeforePageChange(RendaVan.Document A_1, int A_2, int A_3, int A_4)
+    public void BeforePageChange(RendaVan.Document Document, int EventID, int OldPage, int NewPage)
     {
       if (m_BeforePageChangeDelegate != null)
       {
-        m_BeforePageChangeDelegate(A_1, A_2, A_3, A_4);
+        m_BeforePageChangeDelegate(Document, EventID, OldPage, NewPage);
         return;
       }
     }
 
     /// <summary>
-    /// A_6 is passed by reference, so the handler's result reaches the caller; with no handler it
-    /// goes back unchanged.
+    /// Opinion is passed by reference, so the handler's result reaches the caller; with no handler
+    /// it goes back unchanged.
     /// </summary>
-    public void Check(RendaVan.Document A_1, int A_2, int A_3, int A_4, string A_5, ref RendaVan.tagCHECKWORDRETURNCODE A_6)
+    public void Check(RendaVan.Document Document, int EventID, int Page, int Zone, string Word, ref RendaVan.tagCHECKWORDRETURNCODE Opinion)
     {
       if (m_CheckDelegate != null)
       {
-        m_CheckDelegate(A_1, A_2, A_3, A_4, A_5, ref A_6);
+        m_CheckDelegate(Document, EventID, Page, Zone, Word, ref Opinion);
         return;
       }
     }
 
     /// <summary>
-    /// With no handler A_3 returns exactly as it arrived, so the caller's own default decides
+    /// With no handler Continue returns exactly as it arrived, so the caller's own default decides
     /// whether work continues.
     /// </summary>
-    public void CanContinue(RendaVan.Document A_1, int A_2, ref bool A_3)
+    public void CanContinue(RendaVan.Document Document, int EventID, ref bool Continue)
     {
       if (m_CanContinueDelegate != null)
       {
-        m_CanContinueDelegate(A_1, A_2, ref A_3);
+        m_CanContinueDelegate(Document, EventID, ref Continue);
         return;
       }
     }
 
-    public void ProgressEx(RendaVan.Document A_1, int A_2, int A_3, int A_4, RendaVan.WFSTEP_TYPE A_5, string A_6, int A_7, ref bool A_8)
+    public void ProgressEx(RendaVan.Document Document, int EventID, int StepCount, int StepIndex, RendaVan.WFSTEP_TYPE StepType, string StepID, int StepProgress, ref bool Continue)
     {
       if (m_ProgressExDelegate != null)
       {
-        m_ProgressExDelegate(A_1, A_2, A_3, A_4, A_5, A_6, A_7, ref A_8);
+        m_ProgressExDelegate(Document, EventID, StepCount, StepIndex, StepType, StepID, StepProgress, ref Continue);
         return;
       }
     }
 
-    public void Progress(RendaVan.Document A_1, int A_2, int A_3, ref bool A_4)
+    public void Progress(RendaVan.Document Document, int EventID, int Progress, ref bool Continue)
     {
       if (m_ProgressDelegate != null)
       {
-        m_ProgressDelegate(A_1, A_2, A_3, ref A_4);
+        m_ProgressDelegate(Document, EventID, Progress, ref Continue);
         return;
       }
     }

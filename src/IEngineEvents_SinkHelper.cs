@@ -13,20 +13,20 @@ namespace RendaVan
     public IEngineEvents_ModuleStateChangeEventHandler m_ModuleStateChangeDelegate;
     public int m_dwCookie;
 
-    public void Help(RendaVan.HELPCALLER A_1, int A_2, RendaVan.HELPTYPE A_3, int A_4)
+    public void Help(RendaVan.HELPCALLER HELPCALLER, int HandleCaller, RendaVan.HELPTYPE HELPTYPE, int HelpItem)
     {
       if (m_HelpDelegate != null)
       {
-        m_HelpDelegate(A_1, A_2, A_3, A_4);
+        m_HelpDelegate(HELPCALLER, HandleCaller, HELPTYPE, HelpItem);
         return;
       }
     }
 
-    public void ModuleStateChange(string A_1, string A_2, RendaVan.MODULESTATUS A_3)
+    public void ModuleStateChange(string Path, string Module, RendaVan.MODULESTATUS Status)
     {
       if (m_ModuleStateChangeDelegate != null)
       {
-        m_ModuleStateChangeDelegate(A_1, A_2, A_3);
+        m_ModuleStateChangeDelegate(Path, Module, Status);
         return;
       }
     }

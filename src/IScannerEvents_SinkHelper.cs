@@ -14,42 +14,42 @@ namespace RendaVan
     public IScannerEvents_ScanInitFinishedEventHandler m_ScanInitFinishedDelegate;
     public int m_dwCookie;
 
-    public void ScanProgress(RendaVan.Scanner A_1, int A_2, int A_3, ref bool A_4)
+    public void ScanProgress(RendaVan.Scanner Scanner, int EventID, int Percent, ref bool Continue)
     {
       if (m_ScanProgressDelegate != null)
       {
-        // The handler takes A_4 as out, so it must assign it and the incoming value is never seen
-        // by the handler; with no handler the caller's value returns unchanged.
-        m_ScanProgressDelegate(A_1, A_2, A_3, out A_4);
+        // The handler takes Continue as out, so it must assign it and the incoming value is never
+        // seen by the handler; with no handler the caller's value returns unchanged.
+        m_ScanProgressDelegate(Scanner, EventID, Percent, out Continue);
         return;
       }
     }
 
-    public void ScanContinue(RendaVan.Scanner A_1, int A_2, ref bool A_3)
+    public void ScanContinue(RendaVan.Scanner Scanner, int EventID, ref bool Continue)
     {
       if (m_ScanContinueDelegate != null)
       {
-        // As in ScanProgress, A_3 is handed over as out and overwritten only when a handler is
-        // set.
-        m_ScanContinueDelegate(A_1, A_2, out A_3);
+        // As in ScanProgress, Continue is handed over as out and overwritten only when a handler
+        // is set.
+        m_ScanContinueDelegate(Scanner, EventID, out Continue);
         return;
       }
     }
 
-    public void ScanFinished(RendaVan.Scanner A_1, int A_2, int A_3)
+    public void ScanFinished(RendaVan.Scanner Scanner, int EventID, int ErrorCode)
     {
       if (m_ScanFinishedDelegate != null)
       {
-        m_ScanFinishedDelegate(A_1, A_2, A_3);
+        m_ScanFinishedDelegate(Scanner, EventID, ErrorCode);
         return;
       }
     }
 
-    public void ScanInitFinished(RendaVan.Scanner A_1, int A_2, int A_3)
+    public void ScanInitFinished(RendaVan.Scanner Scanner, int EventID, int ErrorCode)
     {
       if (m_ScanInitFinishedDelegate != null)
       {
-        m_ScanInitFinishedDelegate(A_1, A_2, A_3);
+        m_ScanInitFinishedDelegate(Scanner, EventID, ErrorCode);
         return;
       }
     }

@@ -9,69 +9,69 @@ namespace RendaVan
     [ClassInterface(ClassInterfaceType.None)]
     public sealed class IDocumentEvents_SinkHelper : IDocumentEvents
     {
-        public void WorkflowError(Document A_1, int A_2, WFSEVERITY A_3, string A_4, string A_5, string A_6)
+        public void WorkflowError(Document Document, int EventID, WFSEVERITY Severity, string Step, string Object, string Description)
         {
             if (m_WorkflowErrorDelegate != null)
             {
-                m_WorkflowErrorDelegate(A_1, A_2, A_3, A_4, A_5, A_6);
+                m_WorkflowErrorDelegate(Document, EventID, Severity, Step, Object, Description);
                 return;
             }
         }
 
-        public void AfterPageChange(Document A_1, int A_2, int A_3, int A_4)
+        public void AfterPageChange(Document Document, int EventID, int OldPage, int NewPage)
         {
             if (m_AfterPageChangeDelegate != null)
             {
-                m_AfterPageChangeDelegate(A_1, A_2, A_3, A_4);
+                m_AfterPageChangeDelegate(Document, EventID, OldPage, NewPage);
                 return;
             }
         }
 
-        public void BeforePageChange(Document A_1, int A_2, int A_3, int A_4)
+        public void BeforePageChange(Document Document, int EventID, int OldPage, int NewPage)
         {
             if (m_BeforePageChangeDelegate != null)
             {
-                m_BeforePageChangeDelegate(A_1, A_2, A_3, A_4);
+                m_BeforePageChangeDelegate(Document, EventID, OldPage, NewPage);
                 return;
             }
         }
 
-        public void Check(Document A_1, int A_2, int A_3, int A_4, string A_5, ref tagCHECKWORDRETURNCODE A_6)
+        public void Check(Document Document, int EventID, int Page, int Zone, string Word, ref tagCHECKWORDRETURNCODE pOpinion)
         {
             if (m_CheckDelegate != null)
             {
-                // The handler may change A_6 and the changed value goes back to the engine; with
-                // no handler attached, A_6 stays as the engine passed it.
-                m_CheckDelegate(A_1, A_2, A_3, A_4, A_5, ref A_6);
+                // The handler may change pOpinion and the changed value goes back to the engine;
+                // with no handler attached, pOpinion stays as the engine passed it.
+                m_CheckDelegate(Document, EventID, Page, Zone, Word, ref pOpinion);
                 return;
             }
         }
 
-        public void CanContinue(Document A_1, int A_2, ref bool A_3)
+        public void CanContinue(Document Document, int EventID, ref bool pContinue)
         {
             if (m_CanContinueDelegate != null)
             {
-                // With no handler attached, A_3 is returned unchanged, so the engine's own default
-                // decides whether processing continues.
-                m_CanContinueDelegate(A_1, A_2, ref A_3);
+                // With no handler attached, pContinue is returned unchanged, so the engine's own
+                // default decides whether processing continues.
+                m_CanContinueDelegate(Document, EventID, ref pContinue);
                 return;
             }
         }
 
-        public void ProgressEx(Document A_1, int A_2, int A_3, int A_4, WFSTEP_TYPE A_5, string A_6, int A_7, ref bool A_8)
+        public void ProgressEx(Document Document, int EventID, int StepCount, int StepIndex, WFSTEP_TYPE StepType, string StepID, int StepPercent, ref bool pContinue)
         {
             if (m_ProgressExDelegate != null)
             {
-                m_ProgressExDelegate(A_1, A_2, A_3, A_4, A_5, A_6, A_7, ref A_8);
+                m_ProgressExDelegate(Document, EventID, StepCount, StepIndex, StepType, StepID, StepPercent, ref pContinue);
                 return;
             }
         }
 
-        public void Progress(Document A_1, int A_2, int A_3, ref bool A_4)
+        public void Progress(Document Document, int EventID, int Percent, ref bool Continue)
         {
             if (m_ProgressDelegate != null)
             {
-                m_ProgressDelegate(A_1, A_2, A_3, ref A_4);
+                m_ProgressDelegate(Document, EventID, Percent, ref Continue);
                 return;
             }
         }
@@ -119,43 +119,43 @@ namespace RendaVan
     [ClassInterface(ClassInterfaceType.None)]
     public sealed class DScannerEvents_SinkHelper : DScannerEvents
     {
-        public void ScanProgress(Scanner A_1, int A_2, int A_3, ref bool A_4)
+        public void ScanProgress(Scanner Scanner, int EventID, int Percent, ref bool Continue)
         {
             if (m_ScanProgressDelegate != null)
             {
                 // The event interface passes this flag by ref but the handler delegate takes it as
                 // out, so the handler must assign it and whatever the engine passed in is not seen
                 // by the handler; the assigned value goes back to the engine.
-                m_ScanProgressDelegate(A_1, A_2, A_3, out A_4);
+                m_ScanProgressDelegate(Scanner, EventID, Percent, out Continue);
                 return;
             }
         }
 
-        public void ScanContinue(Scanner A_1, int A_2, ref bool A_3)
+        public void ScanContinue(Scanner Scanner, int EventID, ref bool Continue)
         {
             if (m_ScanContinueDelegate != null)
             {
                 // As with ScanProgress, the ref flag is handed to an out parameter, so the handler
                 // has to set it and cannot read the value the engine supplied.
-                m_ScanContinueDelegate(A_1, A_2, out A_3);
+                m_ScanContinueDelegate(Scanner, EventID, out Continue);
                 return;
             }
         }
 
-        public void ScanFinished(Scanner A_1, int A_2, int A_3)
+        public void ScanFinished(Scanner Scanner, int EventID, int ErrorCode)
         {
             if (m_ScanFinishedDelegate != null)
             {
-                m_ScanFinishedDelegate(A_1, A_2, A_3);
+                m_ScanFinishedDelegate(Scanner, EventID, ErrorCode);
                 return;
             }
         }
 
-        public void ScanInitFinished(Scanner A_1, int A_2, int A_3)
+        public void ScanInitFinished(Scanner Scanner, int EventID, int ErrorCode)
         {
             if (m_ScanInitFinishedDelegate != null)
             {
-                m_ScanInitFinishedDelegate(A_1, A_2, A_3);
+                m_ScanInitFinishedDelegate(Scanner, EventID, ErrorCode);
                 return;
             }
         }
@@ -187,20 +187,20 @@ namespace RendaVan
     [ClassInterface(ClassInterfaceType.None)]
     public sealed class DEngineEvents_SinkHelper : DEngineEvents
     {
-        public void Help(HELPCALLER A_1, int A_2, HELPTYPE A_3, int A_4)
+        public void Help(HELPCALLER HELPCALLER, int HandleCaller, HELPTYPE HELPTYPE, int HelpItem)
         {
             if (m_HelpDelegate != null)
             {
-                m_HelpDelegate(A_1, A_2, A_3, A_4);
+                m_HelpDelegate(HELPCALLER, HandleCaller, HELPTYPE, HelpItem);
                 return;
             }
         }
 
-        public void ModuleStateChange(string A_1, string A_2, MODULESTATUS A_3)
+        public void ModuleStateChange(string Path, string Module, MODULESTATUS Status)
         {
             if (m_ModuleStateChangeDelegate != null)
             {
-                m_ModuleStateChangeDelegate(A_1, A_2, A_3);
+                m_ModuleStateChangeDelegate(Path, Module, Status);
                 return;
             }
         }
