@@ -5,12 +5,12 @@ namespace RendaVan
 internal sealed partial class DEngineEvents_EventProvider: DEngineEvents_Event , System.IDisposable
 {
 	
+	private System.Runtime.InteropServices.UCOMIConnectionPointContainer m_ConnectionPointContainer;
+	private System.Collections.ArrayList m_aEventSinkHelpers;
 	/// <summary>
 	/// Null until the first handler is added and again after the last one is removed. Every add and
 	/// remove reads or resets it under the lock on this instance.
 	/// </summary>
-	private System.Runtime.InteropServices.UCOMIConnectionPointContainer m_ConnectionPointContainer;
-	private System.Collections.ArrayList m_aEventSinkHelpers;
 	private System.Runtime.InteropServices.UCOMIConnectionPoint m_ConnectionPoint;
 
 	/// <summary>

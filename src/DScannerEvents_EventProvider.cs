@@ -263,8 +263,8 @@ namespace RendaVan
 		}
 		public void Dispose()
 		{ 
-			// Keeps the finalizer from running again after the explicit call above.
 			this.Finalize();
+			// Keeps the finalizer from running again after the explicit call above.
 			System.GC.SuppressFinalize(this);
 		}
 	}

@@ -437,9 +437,9 @@ namespace RendaVan
 		}
 		public void Dispose()
 		{ 
+			this.Finalize();
 			// SuppressFinalize stops the finalizer from running a second time after the explicit
 			// call above.
-			this.Finalize();
 			System.GC.SuppressFinalize(this);
 		}
 	}
