@@ -20,7 +20,7 @@ namespace RendaVan
 	/// <summary>
 	/// Hidden from type library listings and exposed to COM only through DScannersEvents.
 	/// </summary>
-	[TypeLibType((short)((short)TypeLibTypeFlags.FHidden))]
+	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	[ClassInterface(ClassInterfaceType.None)]
 	public sealed class DScannersEvents_SinkHelper : DScannersEvents
 	{

@@ -35,7 +35,7 @@ namespace RendaVan
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(-4)]
-        [TypeLibFunc((short)(65))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a", MarshalTypeRef=typeof(System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler))]
         new IEnumerator GetEnumerator();
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -73,14 +73,14 @@ namespace RendaVan
         void DeleteSetting([In, MarshalAs(UnmanagedType.BStr)] string FullName, [In] bool Recursive = false);
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(57)]
-        [TypeLibFunc((short)(64))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void AttachSession([In] int SessionID);
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(58)]
-        [TypeLibFunc((short)(64))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void DetachSession();
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short)(64))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(59)]
         void CopySession([In] int SessionID);
     }
@@ -90,7 +90,7 @@ namespace RendaVan
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(-4)]
-        [TypeLibFunc((short)(65))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a", MarshalTypeRef=typeof(System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler))]
         new IEnumerator GetEnumerator();
         [MethodImpl(MethodImplOptions.InternalCall)]

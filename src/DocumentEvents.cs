@@ -38,7 +38,7 @@ namespace RendaVan
     /// Interface providing all engine-wide events.
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("B88A6B98-10B1-4543-B1FE-13A47302B345")]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch), System.Runtime.InteropServices.TypeLibTypeAttribute((short)4096), System.Runtime.InteropServices.ComImport]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch), System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable), System.Runtime.InteropServices.ComImport]
     public interface DEngineEvents
     {
         /// <summary>
@@ -107,7 +107,7 @@ namespace RendaVan
     /// Events raised by a scanner.
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("206DFDBC-097A-4D5D-8CE1-3229FF8686CC")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((short)4096), System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable), System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.ComImport]
     public interface DScannerEvents
     {

@@ -16,7 +16,7 @@ namespace RendaVan
 
 	#region EventProvider
 
-	[TypeLibType((short)((short)TypeLibTypeFlags.FHidden))]
+	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	[ClassInterface(ClassInterfaceType.None)]
 	public sealed class IDocumentCheckEvents_SinkHelper : IDocumentCheckEvents
 	{

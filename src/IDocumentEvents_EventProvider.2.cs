@@ -34,7 +34,7 @@ namespace RendaVan
 	/// FHidden keeps the helper out of type library listings. ClassInterfaceType.None exposes only
 	/// IDocumentEvents to COM.
 	/// </summary>
-	[TypeLibType((short)((short)TypeLibTypeFlags.FHidden))]
+	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	[ClassInterface(ClassInterfaceType.None)]
 	public sealed class IDocumentEvents_SinkHelper : IDocumentEvents
 	{

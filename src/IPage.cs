@@ -8,7 +8,7 @@ namespace RendaVan
     /// members must not be reordered, added or removed.
     /// </summary>
     [ComImport, Guid("F46D1D1E-8520-4D10-AC26-435E654B3E09")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IPage
     {
         [DispId(3)]

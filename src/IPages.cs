@@ -7,7 +7,7 @@ namespace RendaVan
     /// <summary>
     /// COM import of the page collection; member order must follow the type library.
     /// </summary>
-    [ComImport, Guid("861B9D3E-9E06-4E71-900E-6AE5B472ACF6"), TypeLibType(4160)]
+    [ComImport, Guid("861B9D3E-9E06-4E71-900E-6AE5B472ACF6"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IPages : IEnumerable
     {
         [DispId(45)]
@@ -19,7 +19,7 @@ namespace RendaVan
         /// enumerator so foreach works over it.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall), DispId(-4)]
-        [TypeLibFunc(65)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new IEnumerator GetEnumerator();
         /// <summary>

@@ -6,7 +6,7 @@ namespace RendaVan
     /// <summary>
     /// COM import of the scanner interface; member order must follow the type library.
     /// </summary>
-    [ComImport, TypeLibType(4160), Guid("AE59EFC8-0300-47DE-90FE-26DE8107BBFA")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("AE59EFC8-0300-47DE-90FE-26DE8107BBFA")]
     public interface IScanner
     {
         /// <summary>
@@ -26,16 +26,16 @@ namespace RendaVan
         /// <summary>
         /// TypeLibFunc 0x40 marks these as hidden in the type library; they remain callable.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40), DispId(0x1d), SpecialName]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x1d), SpecialName]
         [return: MarshalAs(UnmanagedType.I4)]
         int get_Capa([MarshalAs(UnmanagedType.I4), In] int Capa);
-        [SpecialName, TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall), DispId(30)]
+        [SpecialName, TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), DispId(30)]
         [return: MarshalAs(UnmanagedType.I4)]
         int get_Param([In, MarshalAs(UnmanagedType.I4)] int Param);
         /// <summary>
         /// Shares DispId 30 with get_Param, forming one indexed property keyed by Param.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40), DispId(30), SpecialName]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(30), SpecialName]
         void set_Param([In] int Param, [In] int Value);
         /// <summary>
         /// StartThread selects whether initialization runs on a separate thread; completion is

@@ -9,7 +9,7 @@ namespace RendaVan
 	/// Same shape as DScannersEvents_SinkHelper for IScannersEvents. Each helper carries one
 	/// delegate; the rest stay null and their events are ignored.
 	/// </summary>
-	[TypeLibType((short)((short)TypeLibTypeFlags.FHidden))]
+	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	[ClassInterface(ClassInterfaceType.None)]
 	public sealed class IScannersEvents_SinkHelper : IScannersEvents
 	{

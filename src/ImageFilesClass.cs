@@ -12,7 +12,7 @@ namespace RendaVan
     [ComImport, Guid("12BD4BBC-13C4-433A-8D0F-07E47D862CE4"), ClassInterface(ClassInterfaceType.None)]
     public class ImageFilesClass : IImageFiles, ImageFiles, IEnumerable
     {
-        [TypeLibFunc((short) 0x41), DispId(-4), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), DispId(-4), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef=typeof(EnumeratorToEnumVariantMarshaler))]
         public virtual extern IEnumerator GetEnumerator();
         /// <summary>

@@ -29,7 +29,7 @@ namespace RendaVan
 		/// DispId -4 is the standard COM new-enum slot; the custom marshaler wraps the returned
 		/// enumerator so foreach works over it.
 		/// </summary>
-		[TypeLibFunc((short)0x41)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
 		[DispId(-4)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]

@@ -29,7 +29,7 @@ namespace RendaVan
 		/// </summary>
 		[DispId(-4)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc((short)0x41)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		public virtual extern IEnumerator GetEnumerator();
 	}

@@ -361,7 +361,7 @@ namespace RendaVan {
 	/// </summary>
 	[global::System.Runtime.InteropServices.ComImport()]
 	[global::System.Runtime.InteropServices.GuidAttribute("EE7B04AE-3C90-40B5-BC63-88DDB266E794")]
-	[global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short) (0x1040)))]
+	[global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
 	/// <summary>
 	///   <para>IBarcodeTypes</para>
 	/// </summary>
@@ -377,7 +377,7 @@ namespace RendaVan {
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		[global::System.Runtime.InteropServices.DispIdAttribute(-4)]
-		[global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short) (0x41)))]
+		[global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted | global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
 		new global::System.Collections.IEnumerator GetEnumerator();
 
 		/// <summary>
@@ -399,7 +399,7 @@ namespace RendaVan {
 	/// </summary>
 	[global::System.Runtime.InteropServices.ComImport()]
 	[global::System.Runtime.InteropServices.GuidAttribute("374E4E90-F047-4040-8AFA-D70CD6388B0F")]
-	[global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short) (0x1040)))]
+	[global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
 	[global::System.Reflection.DefaultMemberAttribute("left")]
 	/// <summary>
 	///   <para>ICharacter</para>
@@ -436,7 +436,7 @@ namespace RendaVan {
 
 	[global::System.Runtime.InteropServices.ComImport()]
 	[global::System.Runtime.InteropServices.GuidAttribute("B021B59D-39A9-453C-9267-434D4759975A")]
-	[global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short) (0x1040)))]
+	[global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
 	/// <summary>
 	///   <para>ICharacters</para>
 	/// </summary>
@@ -450,13 +450,13 @@ namespace RendaVan {
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		[global::System.Runtime.InteropServices.DispIdAttribute(-4)]
-		[global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short) (0x41)))]
+		[global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted | global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
 		new global::System.Collections.IEnumerator GetEnumerator();
 	}
 
 	[global::System.Runtime.InteropServices.ComImport()]
 	[global::System.Runtime.InteropServices.GuidAttribute("8E5EF31A-3C1C-4AD1-BE59-E068AC72C07B")]
-	[global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short) (0x1040)))]
+	[global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
 	/// <summary>
 	///   <para>IConverter</para>
 	/// </summary>
@@ -471,7 +471,7 @@ namespace RendaVan {
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		[global::System.Runtime.InteropServices.DispIdAttribute(-4)]
-		[global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short) (0x41)))]
+		[global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted | global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
 		new global::System.Collections.IEnumerator GetEnumerator();
 
 		/// <summary>
@@ -510,7 +510,7 @@ namespace RendaVan {
 
 	[global::System.Runtime.InteropServices.ComImport()]
 	[global::System.Runtime.InteropServices.GuidAttribute("D2CE729F-5D58-442C-9A7C-0D1894BAA28F")]
-	[global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short) (0x1040)))]
+	[global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
 	/// <summary>
 	///   <para>IConverterEnumValues</para>
 	/// </summary>
@@ -524,13 +524,13 @@ namespace RendaVan {
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		[global::System.Runtime.InteropServices.DispIdAttribute(-4)]
-		[global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short) (0x41)))]
+		[global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted | global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
 		new global::System.Collections.IEnumerator GetEnumerator();
 	}
 
 	[global::System.Runtime.InteropServices.ComImport()]
 	[global::System.Runtime.InteropServices.GuidAttribute("C9CF0A40-F688-406F-BCC5-5614E59F2E8B")]
-	[global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short) (0x1040)))]
+	[global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
 	/// <summary>
 	///   <para>IConverterProperty</para>
 	/// </summary>
@@ -544,13 +544,13 @@ namespace RendaVan {
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		[global::System.Runtime.InteropServices.DispIdAttribute(-4)]
-		[global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short) (0x41)))]
+		[global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted | global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
 		new global::System.Collections.IEnumerator GetEnumerator();
 	}
 
 	[global::System.Runtime.InteropServices.ComImport()]
 	[global::System.Runtime.InteropServices.GuidAttribute("E087453F-CC89-4BEC-8720-8CD2794B6FCE")]
-	[global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short) (0x1040)))]
+	[global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
 	/// <summary>
 	///   <para>IConverters</para>
 	/// </summary>
@@ -564,7 +564,7 @@ namespace RendaVan {
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		[global::System.Runtime.InteropServices.DispIdAttribute(-4)]
-		[global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short) (0x41)))]
+		[global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted | global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
 		new global::System.Collections.IEnumerator GetEnumerator();
 
 		/// <summary>

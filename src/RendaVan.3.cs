@@ -17,7 +17,7 @@ namespace RendaVan {
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(-4)]
-        [TypeLibFunc(65)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler,
             MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         public virtual extern IEnumerator GetEnumerator();
@@ -44,7 +44,7 @@ namespace RendaVan {
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(-4)]
-        [TypeLibFunc(65)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler,
             MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         public virtual extern IEnumerator GetEnumerator();
@@ -77,7 +77,7 @@ namespace RendaVan {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [SpecialName]
         [DispId(29)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern int get_Capa([In] int Capa);
 
 /// <summary>Indexed access to any scanner settings without use of own Scanner methods</summary>
@@ -85,7 +85,7 @@ namespace RendaVan {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [SpecialName]
         [DispId(30)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern int get_Param([In] int Param);
 
 /// <summary>Indexed access to any scanner settings without use of own Scanner methods</summary>
@@ -93,7 +93,7 @@ namespace RendaVan {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [SpecialName]
         [DispId(30)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern void set_Param([In] int Param, [In] int Value);
 
 /// <summary>Initialize scanner OCX</summary>
@@ -297,7 +297,7 @@ namespace RendaVan {
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(-4)]
-        [TypeLibFunc(65)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler,
             MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         public virtual extern IEnumerator GetEnumerator();

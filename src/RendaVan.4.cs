@@ -63,7 +63,7 @@ namespace RendaVan
     /// <summary>
     /// Slot order must stay RemoteRead, then RemoteWrite, matching the interface id in the Guid.
     /// </summary>
-    [ComImport, InterfaceType((short) 1), Guid("0C733A30-2A1C-11CE-ADE5-00AA0044773D")]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIUnknown), Guid("0C733A30-2A1C-11CE-ADE5-00AA0044773D")]
     public interface ISequentialStream
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -77,7 +77,7 @@ namespace RendaVan
     /// RemoteRead and RemoteWrite are declared again because a .NET COM interface does not inherit
     /// its base interface's slots, and IStream needs them first in its own layout.
     /// </summary>
-    [ComImport, Guid("0000000C-0000-0000-C000-000000000046"), InterfaceType((short) 1)]
+    [ComImport, Guid("0000000C-0000-0000-C000-000000000046"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IStream : ISequentialStream
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -285,7 +285,7 @@ namespace RendaVan
     /// Method order in these COM interfaces fixes the vtable slots, so members must not be
     /// reordered, inserted or removed without matching the native definition.
     /// </summary>
-    [ComImport, InterfaceType((short) 1), TypeLibType((short) 0x310), Guid("D07EA629-6A6B-4DFD-A653-3103D852F116")]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIUnknown), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FOleAutomation | TypeLibTypeFlags.FRestricted), Guid("D07EA629-6A6B-4DFD-A653-3103D852F116")]
     public interface _IPrivateConverter
     {
         /// <summary>
@@ -295,68 +295,68 @@ namespace RendaVan
         [DispId(0x60010000)]
         object CONVPtr
         {
-            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x441)]
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
             [return: MarshalAs(UnmanagedType.IUnknown)]
             get;
         }
         [DispId(0x60010001)]
         int SessionID
         {
-            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x441)]
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
             get;
         }
     }
 
-    [ComImport, Guid("2EF15918-DED7-4934-9173-8766DAA0E2A0"), TypeLibType((short) 0x310), InterfaceType((short) 1)]
+    [ComImport, Guid("2EF15918-DED7-4934-9173-8766DAA0E2A0"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FOleAutomation | TypeLibTypeFlags.FRestricted), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface _IPrivateConverters
     {
         [DispId(0x60010000)]
         object CONVMGRPtr
         {
-            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x441)]
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
             [return: MarshalAs(UnmanagedType.IUnknown)]
             get;
         }
         [DispId(0x60010001)]
         LANGUAGES UILang
         {
-            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x441)]
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
             [param: In]
             set;
         }
     }
 
-    [ComImport, Guid("FE6615F5-3D00-4FC4-A2CE-3959F59592BC"), InterfaceType((short) 1), TypeLibType((short) 0x310)]
+    [ComImport, Guid("FE6615F5-3D00-4FC4-A2CE-3959F59592BC"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FOleAutomation | TypeLibTypeFlags.FRestricted)]
     public interface _IPrivateDocument
     {
         [DispId(0x60010000)]
         object MEPtr
         {
-            [TypeLibFunc((short) 0x441), MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable), MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.IUnknown)]
             get;
         }
         [DispId(0x60010001)]
         object DOCPtr
         {
-            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x441)]
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
             [return: MarshalAs(UnmanagedType.IUnknown)]
             get;
         }
         [DispId(0x60010002)]
         int SessionID
         {
-            [TypeLibFunc((short) 0x441), MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable), MethodImpl(MethodImplOptions.InternalCall)]
             get;
         }
         /// <summary>
         /// Returns a cookie. That same cookie must be passed to MUnadvise to end the advise.
         /// </summary>
-        [TypeLibFunc((short) 0x441), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable), MethodImpl(MethodImplOptions.InternalCall)]
         int MAdvise([In, MarshalAs(UnmanagedType.Struct)] object Events, [In, MarshalAs(UnmanagedType.Interface)] IMAdvise Advise);
-        [TypeLibFunc((short) 0x441), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable), MethodImpl(MethodImplOptions.InternalCall)]
         void MUnadvise([In] int Cookie);
-        [TypeLibFunc((short) 0x441), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable), MethodImpl(MethodImplOptions.InternalCall)]
         void SendDocChangeEvent([In] int Type);
     }
 
@@ -364,48 +364,48 @@ namespace RendaVan
     /// DefaultMember names TimeOut, which is DispId 0. A default-member access on this interface
     /// therefore sets TimeOut.
     /// </summary>
-    [ComImport, Guid("3CE858A2-E692-4924-BE06-C881D0AC1D2C"), InterfaceType((short) 1), DefaultMember("TimeOut"), TypeLibType((short) 0x310)]
+    [ComImport, Guid("3CE858A2-E692-4924-BE06-C881D0AC1D2C"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown), DefaultMember("TimeOut"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FOleAutomation | TypeLibTypeFlags.FRestricted)]
     public interface _IPrivateDocuments
     {
         [DispId(0)]
         int TimeOut
         {
-            [TypeLibFunc((short) 0x441), MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable), MethodImpl(MethodImplOptions.InternalCall)]
             [param: In]
             set;
         }
         [DispId(1)]
         LANGUAGES UILang
         {
-            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x441)]
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
             [param: In]
             set;
         }
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x441)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         void WaitForUIMode([In, MarshalAs(UnmanagedType.Interface)] Document Document, [In] int UniqueID);
         /// <summary>
         /// Stop is passed in and out by reference, so the callee can change it and the caller sees
         /// the change after the call.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x441)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         void EnterUIMode([In, MarshalAs(UnmanagedType.Interface)] Document Document, [In] int UniqueID, [Out, In] ref bool Stop);
-        [TypeLibFunc((short) 0x441), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable), MethodImpl(MethodImplOptions.InternalCall)]
         void LeaveUIMode([In, MarshalAs(UnmanagedType.Interface)] Document Document, [In] int UniqueID);
-        [TypeLibFunc((short) 0x441), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable), MethodImpl(MethodImplOptions.InternalCall)]
         void DocumentActivated([In, MarshalAs(UnmanagedType.Interface)] Document Document, [In] int UniqueID);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x441)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         void DocumentTitleChanged([In, MarshalAs(UnmanagedType.Interface)] Document Document, [In] int UniqueID, [In, MarshalAs(UnmanagedType.BStr)] string Title);
         /// <summary>
         /// Both the old and new working-file paths are passed as BSTRs.
         /// </summary>
-        [TypeLibFunc((short) 0x441), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable), MethodImpl(MethodImplOptions.InternalCall)]
         void DocumentChanged([In, MarshalAs(UnmanagedType.Interface)] Document Document, [In] int UniqueID, [In, MarshalAs(UnmanagedType.BStr)] string OldWorkingFile, [In, MarshalAs(UnmanagedType.BStr)] string NewWorkingFile);
-        [TypeLibFunc((short) 0x441), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable), MethodImpl(MethodImplOptions.InternalCall)]
         void DocumentClosed([In, MarshalAs(UnmanagedType.Interface)] Document Document, [In] int UniqueID);
         [DispId(9)]
         object DOCMGRPtr
         {
-            [TypeLibFunc((short) 0x441), MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable), MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.IUnknown)]
             get;
         }

@@ -9,7 +9,7 @@ namespace RendaVan
     /// Method order in a ComImport interface fixes the vtable slot of each member, so members must
     /// not be reordered, inserted or removed.
     /// </summary>
-    [ComImport, Guid("51CE6B4F-1C20-4CAD-AB46-536A79CDABB9"), TypeLibType((short) 0x1040)]
+    [ComImport, Guid("51CE6B4F-1C20-4CAD-AB46-536A79CDABB9"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IImageFile
     {
         [DispId(5), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)][return: MarshalAs(UnmanagedType.Interface)]
@@ -104,7 +104,7 @@ namespace RendaVan
         RemovedLines RemoveLines([In] ref IPRORECT Rect, [In] int Page = 0);
     }
 
-    [ComImport, TypeLibType((short) 0x1040), Guid("CE37403A-E411-4177-B11A-E5B349D186DC")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("CE37403A-E411-4177-B11A-E5B349D186DC")]
     public interface IImageFiles : IEnumerable
     {
         /// <summary>
@@ -112,7 +112,7 @@ namespace RendaVan
         /// wraps the returned IEnumVARIANT as a managed IEnumerator, so removing this attribute
         /// breaks enumeration.
         /// </summary>
-        [TypeLibFunc((short) 0x41)][return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")][DispId(-4), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)][return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")][DispId(-4), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         new IEnumerator GetEnumerator();
         [DispId(50), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)][return: MarshalAs(UnmanagedType.Interface)]
         ImageFile Add([In, MarshalAs(UnmanagedType.BStr)] string FileName);
@@ -129,14 +129,14 @@ namespace RendaVan
     /// <summary>
     /// This interface is IUnknown-based rather than dispatch, so calls bind only by vtable slot.
     /// </summary>
-    [TypeLibType((short) 0x310), Guid("C2037CE5-B953-4566-B197-2CEB951ED49D"), ComImport, InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FOleAutomation | TypeLibTypeFlags.FRestricted), Guid("C2037CE5-B953-4566-B197-2CEB951ED49D"), ComImport, InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IInternalScanner
     {
-        [TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void LaunchMarshalledEvents([In] int Event, [In] int EventID, [In] int Param1, out int Param2);
     }
 
-    [ComImport, Guid("2DED8A24-110A-4161-8102-7A094CBA0CCE"), TypeLibType((short) 0x1040)]
+    [ComImport, Guid("2DED8A24-110A-4161-8102-7A094CBA0CCE"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IMemoryBitmap
     {
         /// <summary>
@@ -152,7 +152,7 @@ namespace RendaVan
         void PutBitmap([In, MarshalAs(UnmanagedType.Interface)] ImageInfo ImgInfo, [In, MarshalAs(UnmanagedType.Struct)] object Bitmap, [Optional, MarshalAs(UnmanagedType.Struct), In] object Palette);
     }
 
-    [ComImport, TypeLibType((short) 0x1040), Guid("FE04C8F0-9354-468A-BA45-EA677A9FD569")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("FE04C8F0-9354-468A-BA45-EA677A9FD569")]
     public interface IMemoryBitmaps : IEnumerable
     {
         [DispId(49)]
@@ -163,7 +163,7 @@ namespace RendaVan
         /// DISPID -4 marks this as the COM enumerator; the marshaler converts the engine's
         /// IEnumVARIANT into an IEnumerator for foreach.
         /// </summary>
-        [TypeLibFunc((short) 0x41)][return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")][MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(-4)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)][return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")][MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(-4)]
         new IEnumerator GetEnumerator();
         [return: MarshalAs(UnmanagedType.Interface)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(50)]
@@ -174,7 +174,7 @@ namespace RendaVan
         void RemoveAll();
     }
 
-    [ComImport, TypeLibType((short) 0x1040), Guid("B3EC1C32-AFD1-49EA-ADCF-D4408122C4F8")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("B3EC1C32-AFD1-49EA-ADCF-D4408122C4F8")]
     public interface IModuleInfos : IEnumerable
     {
         [DispId(49)]
@@ -185,11 +185,11 @@ namespace RendaVan
         /// Enumeration of module infos goes through DISPID -4 and the IEnumVARIANT-to-IEnumerator
         /// custom marshaler.
         /// </summary>
-        [TypeLibFunc((short) 0x41)][return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")][DispId(-4), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)][return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")][DispId(-4), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         new IEnumerator GetEnumerator();
     }
 
-    [Guid("BD6AC01D-4A0C-4A71-A7D1-54A954CB446F"), ComImport, TypeLibType((short) 0x1040)]
+    [Guid("BD6AC01D-4A0C-4A71-A7D1-54A954CB446F"), ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IOCRZone
     {
         [DispId(0x65)]
@@ -210,7 +210,7 @@ namespace RendaVan
         tagZONETYPE ZType { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
     }
 
-    [TypeLibType((short) 0x1040), Guid("967F7477-7466-4317-81FC-1B4A89665C96"), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("967F7477-7466-4317-81FC-1B4A89665C96"), ComImport]
     public interface IOCRZones : IEnumerable
     {
         [DispId(53)]
@@ -221,7 +221,7 @@ namespace RendaVan
         /// Zones are enumerated through DISPID -4; the custom marshaler adapts IEnumVARIANT to
         /// IEnumerator.
         /// </summary>
-        [TypeLibFunc((short) 0x41), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(-4)][return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(-4)][return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new IEnumerator GetEnumerator();
     }
 

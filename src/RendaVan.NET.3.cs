@@ -10,7 +10,7 @@ namespace RendaVan
 	/// </summary>
 	[System.Runtime.InteropServices.ComImport()]
 	[System.Runtime.InteropServices.Guid("0B2CB6B5-C777-4D86-987D-6ECF250D2C86")]
-	[System.Runtime.InteropServices.TypeLibType((short)4160)]
+	[System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
 	public interface IScanners : System.Collections.IEnumerable
 	{
 		/// <summary>
@@ -21,7 +21,7 @@ namespace RendaVan
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		[System.Runtime.InteropServices.DispId(-4)]
-		[System.Runtime.InteropServices.TypeLibFunc((short)65)]
+		[System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted | System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		new System.Collections.IEnumerator GetEnumerator();
 		/// <summary>
@@ -56,7 +56,7 @@ namespace RendaVan
 	/// </summary>
 	[System.Runtime.InteropServices.ComImport()]
 	[System.Runtime.InteropServices.Guid("8D30B71B-BA18-421F-8C22-9095F6502ECE")]
-	[System.Runtime.InteropServices.TypeLibType((short)4160)]
+	[System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
 	public interface ISettingNode : System.Collections.IEnumerable
 	{
 		/// <summary>
@@ -84,7 +84,7 @@ namespace RendaVan
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		[System.Runtime.InteropServices.DispId(-4)]
-		[System.Runtime.InteropServices.TypeLibFunc((short)65)]
+		[System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted | System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		new System.Collections.IEnumerator GetEnumerator();
 		/// <summary>
@@ -160,11 +160,11 @@ namespace RendaVan
 	/// </summary>
 	[System.Runtime.InteropServices.ComImport()]
 	[System.Runtime.InteropServices.Guid("E9A33A7A-CF4A-468D-88A1-3EA886B9765F")]
-	[System.Runtime.InteropServices.TypeLibType((short)4160)]
+	[System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
 	public interface ISpellLanguages : System.Collections.IEnumerable
 	{
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-		[System.Runtime.InteropServices.TypeLibFunc((short)65)]
+		[System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted | System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
 		[System.Runtime.InteropServices.DispId(-4)]
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		new System.Collections.IEnumerator GetEnumerator();
@@ -193,12 +193,12 @@ namespace RendaVan
 	/// </summary>
 	[System.Runtime.InteropServices.ComImport()]
 	[System.Runtime.InteropServices.Guid("DF4C9B28-525F-408F-9128-8406B5E0EE9C")]
-	[System.Runtime.InteropServices.TypeLibType((short)4160)]
+	[System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
 	public interface ITableCells : System.Collections.IEnumerable
 	{
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		[System.Runtime.InteropServices.DispId(-4)]
-		[System.Runtime.InteropServices.TypeLibFunc((short)65)]
+		[System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted | System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		new System.Collections.IEnumerator GetEnumerator();
 		/// <summary>
@@ -262,7 +262,7 @@ namespace RendaVan
 	/// </summary>
 	[System.Runtime.InteropServices.ComImport()]
 	[System.Runtime.InteropServices.Guid("B51BA67B-7CA9-4EC2-BC7C-9D2D1383404F")]
-	[System.Runtime.InteropServices.TypeLibType((short)4160)]
+	[System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
 	public interface IUDItems : System.Collections.IEnumerable
 	{
 		/// <summary>
@@ -271,7 +271,7 @@ namespace RendaVan
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		[System.Runtime.InteropServices.DispId(-4)]
-		[System.Runtime.InteropServices.TypeLibFunc((short)1)]
+		[System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		new System.Collections.IEnumerator GetEnumerator();
 		/// <summary>
@@ -300,7 +300,7 @@ namespace RendaVan
 	[System.Reflection.DefaultMemberAttribute("UDSections")]
 	[System.Runtime.InteropServices.ComImport()]
 	[System.Runtime.InteropServices.Guid("4086F2CD-66FE-45A2-A7CC-008995242143")]
-	[System.Runtime.InteropServices.TypeLibType((short)4160)]
+	[System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
 	public interface IUDManager
 	{
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -331,12 +331,12 @@ namespace RendaVan
 	/// </summary>
 	[System.Runtime.InteropServices.ComImport()]
 	[System.Runtime.InteropServices.Guid("8F5671E1-8B39-4485-87A2-4F3FE4F4F984")]
-	[System.Runtime.InteropServices.TypeLibType((short)4160)]
+	[System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
 	public interface IUILanguages : System.Collections.IEnumerable
 	{
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		[System.Runtime.InteropServices.DispId(-4)]
-		[System.Runtime.InteropServices.TypeLibFunc((short)65)]
+		[System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted | System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		new System.Collections.IEnumerator GetEnumerator();
 	}

@@ -22,7 +22,7 @@ namespace RendaVan
         [DispId(-4)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef=typeof(System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler))]
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         public virtual extern System.Collections.IEnumerator GetEnumerator();
         
         /// <summary>
@@ -157,13 +157,13 @@ namespace RendaVan
         [DispId(-4)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef=typeof(System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler))]
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         public virtual extern System.Collections.IEnumerator GetEnumerator();
     }
 
     [GuidAttribute("62931D97-3F48-4363-8CBB-C984DC33437D")]
     [ComImport()]
-    [TypeLibType(((short)(2)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(ClassInterfaceType.None)]
     public class ConverterClass : IConverter, Converter, System.Collections.IEnumerable
     {
@@ -171,7 +171,7 @@ namespace RendaVan
         [DispId(-4)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef=typeof(System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler))]
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         public virtual extern System.Collections.IEnumerator GetEnumerator();
         
         [DispId(4)]
@@ -203,7 +203,7 @@ namespace RendaVan
 
     [GuidAttribute("9FD8AB31-0C01-4B02-A818-C0D99247B413")]
     [ComImport()]
-    [TypeLibType(((short)(2)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(ClassInterfaceType.None)]
     public class ConverterEnumValuesClass : IConverterEnumValues, ConverterEnumValues, System.Collections.IEnumerable
     {
@@ -211,13 +211,13 @@ namespace RendaVan
         [DispId(-4)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef=typeof(System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler))]
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         public virtual extern System.Collections.IEnumerator GetEnumerator();
     }
 
     [GuidAttribute("6B5301D6-6686-4CA6-8853-C7F87489B2A7")]
     [ComImport()]
-    [TypeLibType(((short)(2)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(ClassInterfaceType.None)]
     public class ConverterPropertyClass : IConverterProperty, ConverterProperty, System.Collections.IEnumerable
     {
@@ -225,13 +225,13 @@ namespace RendaVan
         [DispId(-4)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef=typeof(System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler))]
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         public virtual extern System.Collections.IEnumerator GetEnumerator();
     }
 
     [GuidAttribute("6AF5D9B5-BBA3-475D-9529-06A6BA8F430C")]
     [ComImport()]
-    [TypeLibType(((short)(2)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(ClassInterfaceType.None)]
     public class ConvertersClass : IConverters, Converters, System.Collections.IEnumerable
     {
@@ -239,7 +239,7 @@ namespace RendaVan
         [DispId(-4)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef=typeof(System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler))]
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         public virtual extern System.Collections.IEnumerator GetEnumerator();
         
         [DispId(3)]
@@ -276,7 +276,7 @@ namespace RendaVan
     /// Flags value 4096 marks a dispatch-only source interface; handlers are called through
     /// IDispatch, so DispIds here must match the engine exactly.
     /// </summary>
-    [TypeLibType(((short)(4096)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     [DefaultMember("Progress")]
     [GuidAttribute("3918C895-DE36-4F81-8636-38EEE63E8864")]
     [ComImport()]
