@@ -108,7 +108,7 @@ namespace RendaVan {
             System.Threading.Monitor.Enter(this);
             try {
                 // The list is null before any add and after the last helper was removed. In either
-                // case, and when the sink was never added, remove does nothing.
+                // case, and when the handler was never added, remove does nothing.
                 if ((this.m_aEventSinkHelpers != null))
                 {
                     // tmpCount is read before RemoveAt, so it includes the helper about to be
@@ -119,7 +119,7 @@ namespace RendaVan {
                     {
                         do {
                             IScannersEvents_SinkHelper eventSinkHelper = ((IScannersEvents_SinkHelper)(this.m_aEventSinkHelpers[eventIndex]));
-                            // Only the first helper whose delegate for this event equals the sink
+                            // Only the first helper whose delegate for this event equals the handler
                             // matches, so one call detaches at most one subscription. Helpers made
                             // for other events have a null delegate here and are skipped.
                             if (((eventSinkHelper.m_ScanWizardFinishedDelegate != null) 
@@ -201,7 +201,7 @@ namespace RendaVan {
                         do {
                             IScannersEvents_SinkHelper eventSinkHelper = ((IScannersEvents_SinkHelper)(this.m_aEventSinkHelpers[eventIndex]));
                             // Matches the first helper whose SettingsLoaded delegate equals the
-                            // sink.
+                            // handler.
                             if (((eventSinkHelper.m_SettingsLoadedDelegate != null) 
                                         && ((System.Convert.ToBoolean((eventSinkHelper.m_SettingsLoadedDelegate.Equals(handler) ? -1 : 0)) != false) 
                                         || (System.Convert.ToBoolean((eventSinkHelper.m_SettingsLoadedDelegate == null) ? -1 : 0)) != false)))
@@ -270,7 +270,7 @@ namespace RendaVan {
                         do {
                             IScannersEvents_SinkHelper eventSinkHelper = ((IScannersEvents_SinkHelper)(this.m_aEventSinkHelpers[eventIndex]));
                             // Matches the first helper whose SelectionChanged delegate equals the
-                            // sink.
+                            // handler.
                             if (((eventSinkHelper.m_SelectionChangedDelegate != null) 
                                         && ((System.Convert.ToBoolean((eventSinkHelper.m_SelectionChangedDelegate.Equals(handler) ? -1 : 0)) != false) 
                                         || (System.Convert.ToBoolean((eventSinkHelper.m_SelectionChangedDelegate == null) ? -1 : 0)) != false)))
@@ -513,7 +513,7 @@ namespace RendaVan {
                         do {
                             DScannerEvents_SinkHelper eventSinkHelper = ((DScannerEvents_SinkHelper)(this.m_aEventSinkHelpers[eventIndex]));
                             // Matches the first helper whose ScanInitFinished delegate equals the
-                            // sink, and detaches at most one per call.
+                            // handler, and detaches at most one per call.
                             if (((eventSinkHelper.m_ScanInitFinishedDelegate != null) 
                                         && ((System.Convert.ToBoolean((eventSinkHelper.m_ScanInitFinishedDelegate.Equals(handler) ? -1 : 0)) != false) 
                                         || (System.Convert.ToBoolean((eventSinkHelper.m_ScanInitFinishedDelegate == null) ? -1 : 0)) != false)))
@@ -577,7 +577,7 @@ namespace RendaVan {
                         do {
                             DScannerEvents_SinkHelper eventSinkHelper = ((DScannerEvents_SinkHelper)(this.m_aEventSinkHelpers[eventIndex]));
                             // Matches the first helper whose ScanFinished delegate equals the
-                            // sink.
+                            // handler.
                             if (((eventSinkHelper.m_ScanFinishedDelegate != null) 
                                         && ((System.Convert.ToBoolean((eventSinkHelper.m_ScanFinishedDelegate.Equals(handler) ? -1 : 0)) != false) 
                                         || (System.Convert.ToBoolean((eventSinkHelper.m_ScanFinishedDelegate == null) ? -1 : 0)) != false)))
@@ -638,7 +638,7 @@ namespace RendaVan {
                         do {
                             DScannerEvents_SinkHelper eventSinkHelper = ((DScannerEvents_SinkHelper)(this.m_aEventSinkHelpers[eventIndex]));
                             // Matches the first helper whose ScanContinue delegate equals the
-                            // sink.
+                            // handler.
                             if (((eventSinkHelper.m_ScanContinueDelegate != null) 
                                         && ((System.Convert.ToBoolean((eventSinkHelper.m_ScanContinueDelegate.Equals(handler) ? -1 : 0)) != false) 
                                         || (System.Convert.ToBoolean((eventSinkHelper.m_ScanContinueDelegate == null) ? -1 : 0)) != false)))
@@ -703,7 +703,7 @@ namespace RendaVan {
                         do {
                             DScannerEvents_SinkHelper eventSinkHelper = ((DScannerEvents_SinkHelper)(this.m_aEventSinkHelpers[eventIndex]));
                             // Matches the first helper whose ScanProgress delegate equals the
-                            // sink.
+                            // handler.
                             if (((eventSinkHelper.m_ScanProgressDelegate != null) 
                                         && ((System.Convert.ToBoolean((eventSinkHelper.m_ScanProgressDelegate.Equals(handler) ? -1 : 0)) != false) 
                                         || (System.Convert.ToBoolean((eventSinkHelper.m_ScanProgressDelegate == null) ? -1 : 0)) != false)))
@@ -929,7 +929,7 @@ namespace RendaVan {
                         do {
                             IScannerEvents_SinkHelper eventSinkHelper = ((IScannerEvents_SinkHelper)(this.m_aEventSinkHelpers[eventIndex]));
                             // Matches the first helper whose ScanInitFinished delegate equals the
-                            // sink.
+                            // handler.
                             if (((eventSinkHelper.m_ScanInitFinishedDelegate != null) 
                                         && ((System.Convert.ToBoolean((eventSinkHelper.m_ScanInitFinishedDelegate.Equals(handler) ? -1 : 0)) != false) 
                                         || (System.Convert.ToBoolean((eventSinkHelper.m_ScanInitFinishedDelegate == null) ? -1 : 0)) != false)))
@@ -990,7 +990,7 @@ namespace RendaVan {
                         do {
                             IScannerEvents_SinkHelper eventSinkHelper = ((IScannerEvents_SinkHelper)(this.m_aEventSinkHelpers[eventIndex]));
                             // Matches the first helper whose ScanFinished delegate equals the
-                            // sink.
+                            // handler.
                             if (((eventSinkHelper.m_ScanFinishedDelegate != null) 
                                         && ((System.Convert.ToBoolean((eventSinkHelper.m_ScanFinishedDelegate.Equals(handler) ? -1 : 0)) != false) 
                                         || (System.Convert.ToBoolean((eventSinkHelper.m_ScanFinishedDelegate == null) ? -1 : 0)) != false)))
@@ -1049,7 +1049,7 @@ namespace RendaVan {
                         do {
                             IScannerEvents_SinkHelper eventSinkHelper = ((IScannerEvents_SinkHelper)(this.m_aEventSinkHelpers[eventIndex]));
                             // Matches the first helper whose ScanContinue delegate equals the
-                            // sink.
+                            // handler.
                             if (((eventSinkHelper.m_ScanContinueDelegate != null) 
                                         && ((System.Convert.ToBoolean((eventSinkHelper.m_ScanContinueDelegate.Equals(handler) ? -1 : 0)) != false) 
                                         || (System.Convert.ToBoolean((eventSinkHelper.m_ScanContinueDelegate == null) ? -1 : 0)) != false)))
@@ -1114,7 +1114,7 @@ namespace RendaVan {
                         do {
                             IScannerEvents_SinkHelper eventSinkHelper = ((IScannerEvents_SinkHelper)(this.m_aEventSinkHelpers[eventIndex]));
                             // Matches the first helper whose ScanProgress delegate equals the
-                            // sink.
+                            // handler.
                             if (((eventSinkHelper.m_ScanProgressDelegate != null) 
                                         && ((System.Convert.ToBoolean((eventSinkHelper.m_ScanProgressDelegate.Equals(handler) ? -1 : 0)) != false) 
                                         || (System.Convert.ToBoolean((eventSinkHelper.m_ScanProgressDelegate == null) ? -1 : 0)) != false)))
